@@ -1,0 +1,46 @@
+namespace SELROTEC.ACSystem.Fxn.Client
+{
+    /// <summary>
+    /// 转资料执行数据
+    /// </summary>
+    public class SelectTransferDataExecuteData
+    {
+        /// <summary>
+        /// Stores both values as given, with no range check on the count.
+        /// </summary>
+        public SelectTransferDataExecuteData(int cntTrans, bool isRecreate)
+        {
+            this._cntTrans = cntTrans;
+            this._isRecreate = isRecreate;
+        }
+
+        /// <summary>
+        /// Assigned only in the constructor and exposed without setters, so a result never changes
+        /// once built.
+        /// </summary>
+        private int _cntTrans;
+        private bool _isRecreate;
+
+        /// <summary>
+        /// 转资料人数
+        /// </summary>
+        public int CntTrans
+        {
+            get
+            {
+                return _cntTrans;
+            }
+        }
+
+        /// <summary>
+        /// 是否是重建资料
+        /// </summary>
+        public bool IsRecreate
+        {
+            get
+            {
+                return _isRecreate;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+
+namespace SELROTEC.ACSystem.Fxn.Client
+{
+    /// <summary>
+    /// 送受信データ定義クラス
+    /// ※ 親クラスで使用するものの子クラスで識別できる際に使用
+    /// </summary>
+    public class TransferData
+    {
+        #region 定数定義
+        /// <summary>
+        /// データ送受信バッファサイズ
+        /// </summary>
+        // Ｘ印刷下位コンポーネント通信域情報に合わせる
+        public static readonly int AreaSize = 256;
+        /// <summary>
+        /// RecordSize is defined independently of GetByteArray, which writes a 4-byte size followed
+        /// by AreaSize bytes.
+        /// </summary>
+        public static readonly int RecordSize = AreaSize + 2; 
+        #endregion
+
+        #region ctor
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public TransferData()
+        {
+            // フィールド初期化用処理（必ずコンストラクタの先頭で実施する）
+            TransferDataUtil.InitializeData(this);
+        }
+        #endregion
+
+        #region プロパティ
+        /// <summary>
+        /// オリジナル データ長
+        /// </summary>
+        public int Size { get; set; }
+        /// <summary>
+        /// 送り先データの配列
+        /// </summary>
+        public Byte[] Area { get; set; }        
+        #endregion
+
+        #region メソッド
+        /// <summary>
+        /// バイナリ配列を取得する。
+        /// xPS5000_Packeing-v03準拠(動的C言語版.xls)
+        /// </summary>
+        /// <returns>バイナリ配列</returns>
+        public byte[] GetByteArray()
+        {
+            // Wraps one 256-byte payload. Size is written first as a 4-byte computational integer,
+            // then the Area bytes, then zero padding up to AreaSize.
+            using (MemoryStream m = new MemoryStream())
+            using (BinaryWriter bw = new BinaryWriter(m))
+            {
+                // フォーマットに沿ってデータを書き込む。
+                TransferDataUtil.Int32ToUComp(bw, Size, 4);
+                //	指定値に満たない分を0埋め
+                bw.Write(Area);
+                // Pads the payload with zeros up to AreaSize. For example, a 200-byte Area gets 56
+                // zero bytes, which yields 4 + 256 = 260 bytes in total.
+                bw.Write(TransferDataUtil.FillByteArray(0, AreaSize - Area.Length));
+
+                // 閉じる。
+                bw.Close();
+
+                // バイナリ配列を返却。
+                return m.ToArray();
+            }
+        }
+        #endregion
+    }
+}
