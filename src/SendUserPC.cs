@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using SELROTEC.ACSystem.ACCommon.LegacyUtil;
-using SELROTEC.ACSystem.ACCommon.BaseClass;
 
 //
 // ユーザーPC情報送信データ定義クラス

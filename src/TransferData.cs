@@ -16,7 +16,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         // Ｘ印刷下位コンポーネント通信域情報に合わせる
         public static readonly int AreaSize = 256;
         /// <summary>
-        /// RecordSize is defined independently of GetByteArray, which writes a 4-byte size followed
+        /// RecordSize matches GetByteArray, which writes a 2-byte size (a 4-digit binary) followed
         /// by AreaSize bytes.
         /// </summary>
         public static readonly int RecordSize = AreaSize + 2; 
@@ -52,8 +52,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// <returns>バイナリ配列</returns>
         public byte[] GetByteArray()
         {
-            // Wraps one 256-byte payload. Size is written first as a 4-byte computational integer,
-            // then the Area bytes, then zero padding up to AreaSize.
+            // Wraps one 256-byte payload. Size is written first as a 4-digit computational integer
+            // (2 bytes), then the Area bytes, then zero padding up to AreaSize.
             using (MemoryStream m = new MemoryStream())
             using (BinaryWriter bw = new BinaryWriter(m))
             {
@@ -62,7 +62,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 //	指定値に満たない分を0埋め
                 bw.Write(Area);
                 // Pads the payload with zeros up to AreaSize. For example, a 200-byte Area gets 56
-                // zero bytes, which yields 4 + 256 = 260 bytes in total.
+                // zero bytes, which yields 2 + 256 = 258 bytes in total.
                 bw.Write(TransferDataUtil.FillByteArray(0, AreaSize - Area.Length));
 
                 // 閉じる。
