@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using SELROTEC.ACSystem.Fxn.Util;
 
 namespace SELROTEC.ACSystem.Fxn.Client
 {
@@ -30,14 +32,29 @@ namespace SELROTEC.ACSystem.Fxn.Client
         static void Main(string[] args)
         {
             string command = args.Length > 0 ? args[0] : string.Empty;
-            switch (command)
+            if (command == "master" && args.Length == 1)
             {
-                case "master":
-                case "transfer":
-                case "masbalance":
-                case "hotreport":
-                    Console.WriteLine("{0}: まだ処理に結合されていません。", command);
-                    break;
+                string tmpDirectoryPath = Path.Combine(CommonUtility.GetFxnTempFolder(), Guid.NewGuid().ToString());
+                Directory.CreateDirectory(tmpDirectoryPath);
+                MasterDataControl masterDataControl = new MasterDataControl(null);
+                masterDataControl.ExecuteMasterDataControl(tmpDirectoryPath);
+                Console.WriteLine("伝送 {0} のマスター登録データを作成しました。", masterDataControl.CntTrans);
+                return;
+            }
+            if (command == "masbalance" && args.Length == 3)
+            {
+                Directory.CreateDirectory(args[2]);
+                new MasBalanceDataControl(null, null).MasBalanceDataControlExecute(new MasBalanceDataControlExecuteData(int.Parse(args[1]), args[2]));
+                return;
+            }
+            if (command == "hotreport" && args.Length == 5)
+            {
+                Directory.CreateDirectory(args[4]);
+                using (HotBusinessReportDataControl hotBusinessReportDataControl = new HotBusinessReportDataControl())
+                {
+                    hotBusinessReportDataControl.HotBusinessReportExecute(int.Parse(args[1]), args[2], args[3], args[4]);
+                }
+                return;
             }
             foreach (string line in Usage) Console.WriteLine(line);
             Environment.ExitCode = 1;

@@ -1,0 +1,50 @@
+// スタブ: 伝送データを扱うサーバー（Web サービスとデータベース）の代替。
+// サーバーのデータを、型指定されたデータセットごとに１つの XML ファイルとして設定 ServerDataFolder のフォルダに置く。
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
+
+namespace SELROTEC.ACSystem.Fxn.Client
+{
+    /// <summary>
+    /// サーバーのデータの保存先です。
+    /// </summary>
+    internal static class ServerDataStore
+    {
+        /// <summary>
+        /// データセットをサーバーのデータから読み込みます。
+        /// </summary>
+        /// <typeparam name="T">データセットの型</typeparam>
+        /// <returns>データセット</returns>
+        internal static T Load<T>() where T : DataSet, new()
+        {
+            T dataSet = new T();
+            string path = GetPath(typeof(T));
+            if (File.Exists(path)) dataSet.ReadXml(path, XmlReadMode.IgnoreSchema);
+            dataSet.AcceptChanges();
+            return dataSet;
+        }
+
+        /// <summary>
+        /// データセットをサーバーのデータに書き込みます。
+        /// </summary>
+        /// <param name="dataSet">データセット</param>
+        internal static void Save(DataSet dataSet)
+        {
+            dataSet.AcceptChanges();
+            string path = GetPath(dataSet.GetType());
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            dataSet.WriteXml(path);
+        }
+
+        /// <summary>
+        /// データセットの型の XML ファイルのパスを取得します。
+        /// </summary>
+        private static string GetPath(Type type)
+        {
+            string folder = ConfigurationManager.AppSettings["ServerDataFolder"] ?? "ServerData";
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, type.Name + ".xml");
+        }
+    }
+}
