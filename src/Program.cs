@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using SELROTEC.ACSystem.Fxn.Util;
 
 namespace SELROTEC.ACSystem.Fxn.Client
@@ -31,6 +32,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
         [STAThread]
         static void Main(string[] args)
         {
+            // 画面のイベントで起きた例外は ExecuteModal の呼び出し元へ伝える
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
             string command = args.Length > 0 ? args[0] : string.Empty;
             if (command == "master" && args.Length == 1)
             {
@@ -38,7 +41,22 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 Directory.CreateDirectory(tmpDirectoryPath);
                 MasterDataControl masterDataControl = new MasterDataControl(null);
                 masterDataControl.ExecuteMasterDataControl(tmpDirectoryPath);
+                Directory.Delete(tmpDirectoryPath, true);
                 Console.WriteLine("伝送 {0} のマスター登録データを作成しました。", masterDataControl.CntTrans);
+                ExecuteSelectMasterData(new SelectMasterDataExecuteData(masterDataControl.CntTrans, false));
+                return;
+            }
+            if (command == "master" && args.Length == 2)
+            {
+                ExecuteSelectMasterData(new SelectMasterDataExecuteData(int.Parse(args[1]), true));
+                return;
+            }
+            if (command == "transfer" && args.Length == 2)
+            {
+                using (SelectTransferDataDialog dialog = new SelectTransferDataDialog(null, null, "伝送データの複写"))
+                {
+                    Console.WriteLine(dialog.ExecuteModal(new SelectTransferDataExecuteData(int.Parse(args[1]), true)));
+                }
                 return;
             }
             if (command == "masbalance" && args.Length == 3)
@@ -58,6 +76,18 @@ namespace SELROTEC.ACSystem.Fxn.Client
             }
             foreach (string line in Usage) Console.WriteLine(line);
             Environment.ExitCode = 1;
+        }
+
+        /// <summary>
+        /// 初度マスター登録データの複写画面を開きます。
+        /// </summary>
+        /// <param name="executeData">伝送回数と再作成かどうか</param>
+        private static void ExecuteSelectMasterData(SelectMasterDataExecuteData executeData)
+        {
+            using (SelectMasterDataDialog dialog = new SelectMasterDataDialog(null, null, "初度マスター登録"))
+            {
+                Console.WriteLine(dialog.ExecuteModal(executeData));
+            }
         }
         #endregion
     }

@@ -190,7 +190,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 string folderPath = string.Format(@"{0}\{1}\MASTER01", _nmMasterDataFolder, _cdAo + _cdCpny);
                 // A true return only means the lookup succeeded; whether the file exists comes
                 // from isFileExists.
-                if (OnlineDepotUtility.FileColExists(Path.Combine(folderPath, nmMasterDataFile), out isFileExists, out errCode, errMsg))
+                if (OnlineDepotUtility.FileColExists(Path.Combine(folderPath, nmMasterDataFile), ref isFileExists, ref errCode, errMsg))
                 {
                     if (isFileExists)
                     {
@@ -220,7 +220,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
                 foreach (FileInfo file in files)
                 {
-                    if (!OnlineDepotUtility.PutFile(file.FullName, Path.Combine(folderPath, file.Name), out errCode, errMsg))
+                    if (!OnlineDepotUtility.PutFile(file.FullName, Path.Combine(folderPath, file.Name), ref errCode, errMsg))
                     {
                         CustomMessageBox.ShowError(this._owner, errMsg.ToString(),
                             ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errCode));

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using ZipUtility = SELROTEC.ACSystem.Fxn.Util.CommonUtility;
 
-using SELROTEC.ACSystem.ACCommon;
 using SELROTEC.ACSystem.ACCommon.LegacyUtil;
 using SELROTEC.ACSystem.ACCommon.Windows.Forms;
 using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
@@ -328,7 +327,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                         string downFxnDataDir = Path.Combine(tempDir, transferDir);
                         ArrayList arrFileInfo = new ArrayList();
 
-                        if (!OnlineDepotUtility.GetFileList(arrFileInfo, out intFileError, errorInfo))
+                        if (!OnlineDepotUtility.GetFileList(arrFileInfo, ref intFileError, errorInfo))
                         {
                             CustomMessageBox.ShowError(this,
                                 errorInfo.ToString(),
@@ -347,7 +346,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                         {
                             if (fileName.StartsWith(transferDir, StringComparison.CurrentCultureIgnoreCase))
                             {
-                                if (!OnlineDepotUtility.GetFile(Path.Combine(tempDir, fileName), fileName, out intFileError, errorInfo))
+                                if (!OnlineDepotUtility.GetFile(Path.Combine(tempDir, fileName), fileName, ref intFileError, errorInfo))
                                 {
                                     CustomMessageBox.ShowError(this,
                                         errorInfo.ToString(),

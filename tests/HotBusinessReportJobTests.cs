@@ -15,14 +15,12 @@ namespace Fxn.Client.Tests
     {
         /// <summary>
         /// 開始コマンドと同じ呼び方で 202403 のレポートを作業フォルダに作成し、DAT（ZIP）の中の CSV をセルに分けて返します。
-        /// 制御クラスはアセンブリの内部にあるため、リフレクションで作成します。
         /// </summary>
         private static string[][] MakeReport()
         {
-            Type type = typeof(MasterDataControl).Assembly.GetType("SELROTEC.ACSystem.Fxn.Client.HotBusinessReportDataControl");
-            using (var control = (IDisposable)Activator.CreateInstance(type))
+            using (var control = new HotBusinessReportDataControl())
             {
-                type.GetMethod("HotBusinessReportExecute").Invoke(control, new object[] { 202403, "00001", "001", TestEnvironment.Folder });
+                control.HotBusinessReportExecute(202403, "00001", "001", TestEnvironment.Folder);
             }
             Assert.False(File.Exists(Path.Combine(TestEnvironment.Folder, "HTBIZRPT.CSV")));
             using (ZipArchive zip = ZipFile.OpenRead(Path.Combine(TestEnvironment.Folder, "HTBIZRPT.DAT")))

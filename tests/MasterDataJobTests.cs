@@ -40,7 +40,7 @@ namespace Fxn.Client.Tests
             string zipPath = Path.Combine(TestEnvironment.Folder, "saved.zip");
             using (var service = new SelectTransferDataWebServiceExtension())
             {
-                File.WriteAllBytes(zipPath, (byte[])service.GetSelectTransferData(control.CntTrans).Tables["H_M_TRANSDATA"].Rows[0]["BLOB_SAVETRANS"]);
+                File.WriteAllBytes(zipPath, service.GetSelectTransferData(control.CntTrans).H_M_TRANSDATA[0].BLOB_SAVETRANS);
             }
             string folder = Path.Combine(TestEnvironment.Folder, "saved");
             ZipFile.ExtractToDirectory(zipPath, folder);
@@ -85,7 +85,7 @@ namespace Fxn.Client.Tests
                 Assert.EndsWith(",MASTER,01,1,FXMA,", head);
                 using (var service = new MasterDataControlWebServiceExtension())
                 {
-                    Assert.Equal(6, service.GetMasterDataControl().Tables["H_C_TRANS"].Rows[0]["CNT_TOTALTRANS"]);
+                    Assert.Equal(6, service.GetMasterDataControl().H_C_TRANS[0].CNT_TOTALTRANS);
                 }
             });
         }

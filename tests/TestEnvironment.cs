@@ -15,7 +15,7 @@ namespace Fxn.Client.Tests
         private static readonly string BaseDirectory = AppDomain.CurrentDomain.BaseDirectory;
 
         /// <summary>
-        /// 設定を変えたアプリケーションドメインで処理を実行します。サーバーデータはサンプルの新しいコピーです。
+        /// 設定を変えたアプリケーションドメインで処理を実行します。サーバーデータはサンプルの新しいコピー、オンラインデポは空のフォルダです。
         /// </summary>
         /// <param name="test">処理（静的メソッド）</param>
         /// <param name="settings">変える設定（"キー=値"）</param>
@@ -31,6 +31,7 @@ namespace Fxn.Client.Tests
                 ((XmlElement)config.SelectSingleNode(string.Format("//appSettings/add[@key='{0}']", pair[0]))).SetAttribute("value", pair[1]);
             }
             ((XmlElement)config.SelectSingleNode("//appSettings/add[@key='ServerDataFolder']")).SetAttribute("value", Path.Combine(folder, "ServerData"));
+            ((XmlElement)config.SelectSingleNode("//appSettings/add[@key='OnlineDepotFolder']")).SetAttribute("value", Path.Combine(folder, "Depot"));
             config.Save(Path.Combine(folder, "test.config"));
             AppDomain domain = AppDomain.CreateDomain("test", null, new AppDomainSetup { ApplicationBase = BaseDirectory, ConfigurationFile = Path.Combine(folder, "test.config") });
             try
