@@ -1,6 +1,5 @@
 // スタブ: サーバーの MAS 残高データ作成 Web サービスの代替。データは ServerDataStore の XML ファイルにある。
 using System;
-using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
 using SELROTEC.ACSystem.Fxn.Util;
 
 namespace SELROTEC.ACSystem.Fxn.Client.MasBalanceDataControlWebService
@@ -18,19 +17,7 @@ namespace SELROTEC.ACSystem.Fxn.Client.MasBalanceDataControlWebService
         /// <returns>エラー（成功したときは null）</returns>
         public DBError DeleteMasBalanceDataRecord(int cntTrans, int? seqMenu)
         {
-            try
-            {
-                SelectTransferDataDataSet transfer = ServerDataStore.Load<SelectTransferDataDataSet>();
-                SelectTransferDataDataSet.F_M_MASBALANCEDATARow row = transfer.F_M_MASBALANCEDATA.FindByCNT_TRANS(cntTrans);
-                if (row == null) return null;
-                row.Delete();
-                ServerDataStore.Save(transfer);
-                return null;
-            }
-            catch (Exception ex)
-            {
-                return new DBError(ex.HResult, ex.Message);
-            }
+            return ServerDataStore.DeleteTransferRow(transfer => transfer.F_M_MASBALANCEDATA.FindByCNT_TRANS(cntTrans));
         }
 
         /// <summary>

@@ -38,11 +38,7 @@ namespace SELROTEC.ACSystem.Fxn.Client.MasterDataControlWebService
         /// <param name="seqMenu">メニュー番号</param>
         public void DeleteMasterDataRecord(int cntTrans, int? seqMenu)
         {
-            SelectTransferDataDataSet transfer = ServerDataStore.Load<SelectTransferDataDataSet>();
-            SelectTransferDataDataSet.H_M_TRANSDATARow row = transfer.H_M_TRANSDATA.FindByCNT_TRANS(cntTrans);
-            if (row == null) return;
-            row.Delete();
-            ServerDataStore.Save(transfer);
+            ServerDataStore.DeleteTransferRow(transfer => transfer.H_M_TRANSDATA.FindByCNT_TRANS(cntTrans));
         }
 
         /// <summary>

@@ -4,6 +4,8 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
+using SELROTEC.ACSystem.Fxn.Util;
 
 namespace SELROTEC.ACSystem.Fxn.Client
 {
@@ -36,6 +38,28 @@ namespace SELROTEC.ACSystem.Fxn.Client
             string path = GetPath(dataSet.GetType());
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             dataSet.WriteXml(path);
+        }
+
+        /// <summary>
+        /// 伝送の記録から行を削除して保存します（行がなければ何もしません）。
+        /// </summary>
+        /// <param name="find">削除する行を探す処理</param>
+        /// <returns>エラー（成功したときは null）</returns>
+        internal static DBError DeleteTransferRow(Func<SelectTransferDataDataSet, DataRow> find)
+        {
+            try
+            {
+                SelectTransferDataDataSet transfer = Load<SelectTransferDataDataSet>();
+                DataRow row = find(transfer);
+                if (row == null) return null;
+                row.Delete();
+                Save(transfer);
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return new DBError(ex.HResult, ex.Message);
+            }
         }
 
         /// <summary>

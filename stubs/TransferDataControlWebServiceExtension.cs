@@ -1,6 +1,5 @@
 // スタブ: サーバーの伝送データ作成 Web サービスの代替。データは ServerDataStore の XML ファイルにある。
 using System;
-using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
 using SELROTEC.ACSystem.Fxn.Util;
 
 namespace SELROTEC.ACSystem.Fxn.Client.TransferDataControlWebService
@@ -18,19 +17,7 @@ namespace SELROTEC.ACSystem.Fxn.Client.TransferDataControlWebService
         /// <returns>エラー（成功したときは null）</returns>
         public DBError DeleteTransferDataRecord(int cntTrans, int? seqMenu)
         {
-            try
-            {
-                SelectTransferDataDataSet transfer = ServerDataStore.Load<SelectTransferDataDataSet>();
-                SelectTransferDataDataSet.H_M_TRANSDATARow row = transfer.H_M_TRANSDATA.FindByCNT_TRANS(cntTrans);
-                if (row == null) return null;
-                row.Delete();
-                ServerDataStore.Save(transfer);
-                return null;
-            }
-            catch (Exception ex)
-            {
-                return new DBError(ex.HResult, ex.Message);
-            }
+            return ServerDataStore.DeleteTransferRow(transfer => transfer.H_M_TRANSDATA.FindByCNT_TRANS(cntTrans));
         }
 
         /// <summary>
