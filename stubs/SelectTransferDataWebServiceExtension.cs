@@ -12,7 +12,7 @@ namespace SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService
         /// <summary>
         /// 他の処理で削除されたときのエラーコード
         /// </summary>
-        internal const int ERRORCODE_NOTFOUND = 1001;
+        private const int ERRORCODE_NOTFOUND = 1001;
 
         /// <summary>
         /// 伝送の記録を取得します（伝送ごとの表はその伝送の行だけ）。

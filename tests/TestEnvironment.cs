@@ -77,7 +77,7 @@ namespace Fxn.Client.Tests
         /// <summary>
         /// サンプルのサーバーデータをフォルダにコピーします。
         /// </summary>
-        public static void CopySample(string destination)
+        private static void CopySample(string destination)
         {
             Directory.CreateDirectory(destination);
             foreach (string file in Directory.GetFiles(Path.Combine(BaseDirectory, "SampleServerData")))
