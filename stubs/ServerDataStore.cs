@@ -1,7 +1,6 @@
 // スタブ: 伝送データを扱うサーバー（Web サービスとデータベース）の代替。
 // サーバーのデータを、型指定されたデータセットごとに１つの XML ファイルとして設定 ServerDataFolder のフォルダに置く。
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
@@ -67,7 +66,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// </summary>
         private static string GetPath(Type type)
         {
-            string folder = ConfigurationManager.AppSettings["ServerDataFolder"] ?? "ServerData";
+            string folder = ClientApplicationInfo.GetSetting("ServerDataFolder", "ServerData");
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, type.Name + ".xml");
         }
     }

@@ -12,33 +12,19 @@ namespace SELROTEC.ACLibrary.Util
         /// <summary>入出力エラーの戻り値</summary>
         private const int RESULT_IOERROR = 2;
 
-        /// <summary>メッセージの種類（'B':バックアップ）</summary>
-        private static char _msgKind;
-
-        /// <summary>メッセージのタイトル</summary>
-        private static string _msgTitle;
-
-        /// <summary>ＦＤ挿入のメッセージ</summary>
-        private static string _msgFdset;
-
-        /// <summary>メッセージを初期化します。</summary>
+        /// <summary>メッセージを初期化します（代替品はメッセージを表示しないため、何もしません）。</summary>
         public static void BcpySetMsgInit(char kind)
         {
-            _msgKind = kind;
-            _msgTitle = string.Empty;
-            _msgFdset = string.Empty;
         }
 
-        /// <summary>メッセージのタイトルを設定します。</summary>
+        /// <summary>メッセージのタイトルを設定します（代替品では使いません）。</summary>
         public static void BcpySetMsgTitle(string title)
         {
-            _msgTitle = title;
         }
 
-        /// <summary>ＦＤ挿入のメッセージを設定します（## はＦＤの番号）。</summary>
+        /// <summary>ＦＤ挿入のメッセージを設定します（代替品では使いません）。</summary>
         public static void BcpySetMsgFdset(string message)
         {
-            _msgFdset = message;
         }
 
         /// <summary>
