@@ -562,7 +562,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             datLine.Add(PadRightShiftJisDisplay("32", 2));
             datLine.Add(PadRightShiftJisDisplay(cdDep, 3));
             MasBalanceDataControlDataSet.F_B_ANALYSIS_EMP_DEPRow[] rows =
-                (MasBalanceDataControlDataSet.F_B_ANALYSIS_EMP_DEPRow[])this._dataSet.F_B_ANALYSIS_EMP_DEP.Select(string.Format("CD_DEP ={0}", cdDep), "YM_PROC");
+                (MasBalanceDataControlDataSet.F_B_ANALYSIS_EMP_DEPRow[])this._dataSet.F_B_ANALYSIS_EMP_DEP.Select(string.Format("CD_DEP ='{0}'", cdDep), "YM_PROC");
             if (rows.Length > 0)
             {
                 foreach (var row in rows)
@@ -671,7 +671,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             datLine.Add(PadRightShiftJisDisplay("33", 2));
             datLine.Add(PadRightShiftJisDisplay(cdDep, 3));
             MasBalanceDataControlDataSet.F_B_ANALYSIS_UNIT_DEPRow[] rows =
-                (MasBalanceDataControlDataSet.F_B_ANALYSIS_UNIT_DEPRow[])this._dataSet.F_B_ANALYSIS_UNIT_DEP.Select(string.Format("CD_DEP ={0}", cdDep), "YM_PROC");
+                (MasBalanceDataControlDataSet.F_B_ANALYSIS_UNIT_DEPRow[])this._dataSet.F_B_ANALYSIS_UNIT_DEP.Select(string.Format("CD_DEP ='{0}'", cdDep), "YM_PROC");
             if (rows.Length > 0)
             {
                 foreach (var row in rows)
@@ -1067,10 +1067,9 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             // それ以外は IS_DEP = 0 の行を CD_ACCT 順に Select している
             if (isDep)
             {
-                // The filter text is built by inserting cdDep straight into the DataTable
-                // expression.
+                // cdDep is quoted in the DataTable expression, because CD_DEP is a string column.
                 rows = (MasBalanceDataControlDataSet.F_UF_ABMONTHLYLST_ALLMETHRow[])this._dataSet.F_UF_ABMONTHLYLST_ALLMETH
-                .Select(string.Format("IS_DEP = 1 AND CD_DEP = {0}", cdDep), "CD_ACCT");
+                .Select(string.Format("IS_DEP = 1 AND CD_DEP = '{0}'", cdDep), "CD_ACCT");
             }
             else
             {

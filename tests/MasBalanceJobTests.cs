@@ -56,6 +56,21 @@ namespace Fxn.Client.Tests
         }
 
         [Fact]
+        public void DepartmentCodeWithLettersSelectsItsOwnRows()
+        {
+            TestEnvironment.Run(() =>
+            {
+                string xml = Path.Combine(TestEnvironment.Folder, "ServerData", "MasBalanceDataControlDataSet.xml");
+                File.WriteAllText(xml, File.ReadAllText(xml).Replace("<CD_DEP>002</CD_DEP>", "<CD_DEP>A02</CD_DEP>"));
+                string[] lines = MakeKmSetDta("KMSETDTA.DAT", "KMSETDTA2.tzip");
+                Assert.StartsWith("32A02           4.0", lines[6]);
+                Assert.StartsWith("33A02          56.0", lines[8]);
+                Assert.StartsWith("41A025110       1190000", lines[13]);
+                Assert.StartsWith("81A02", lines[28]);
+            });
+        }
+
+        [Fact]
         public void DepartmentRecordsAreLeftOutWithoutDepartmentManagement()
         {
             TestEnvironment.Run(() =>
