@@ -115,7 +115,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // A first-time registration (not a recreate) has its record for CntTrans deleted
                 // before the exception is logged and rethrown.
-                if (!_executeData.IsRecreate)
+                if (!executeData.IsRecreate)
                 {
                     var masterDataControl = new MasterDataControl(SeqMenu);
                     masterDataControl.DeleteMasterDataRecordFromDB(executeData.CntTrans);
@@ -558,11 +558,11 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     CustomMessageBox.ShowInformation(this, "初度マスター登録用伝送データの複写が正常終了しました。", ACMessageDialogButtons.Ok, ACMessageDialogButtons.Ok);
 
                     // The row values must be set before UpdateDB, because it sends only what
-                    // GetChanges reports.
+                    // GetChanges reports. When the record is not updated the dialog closes with
+                    // Cancel.
                     SetSelectMasterData();
 
-                    UpdateDB();
-                    DialogResult = DialogResult.OK;
+                    DialogResult = UpdateDB() ? DialogResult.OK : DialogResult.Cancel;
 
                     break;
                 case CopyMasterDataFileResultType.HashCheckError:

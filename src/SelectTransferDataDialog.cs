@@ -89,8 +89,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // Stays disabled until the Shown handler enables it and gives it focus.
                 this.buttonStartMaking.Enabled = false;
 
-                // Blocks until DialogResult is set, to OK by CopyMasBalanceDataFile or to Cancel
-                // by the cancel button.
+                // Blocks until DialogResult is set by CopyMasBalanceDataFile (OK, or Cancel when
+                // the record is not updated) or to Cancel by the cancel button.
                 this.ShowDialog(this.OwnerWindow);
                 return this.DialogResult;
             }
@@ -98,7 +98,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // The transfer-data record is deleted only for a first-time creation. A recreate
                 // keeps its existing record. The exception is rethrown after logging.
-                if (!_executeData.IsRecreate)
+                if (!executeData.IsRecreate)
                 {
                     TransferDataControl dataControl = new TransferDataControl(this.SeqMenu, this);
                     dataControl.DeleteTransferDataRecordFromDB(executeData.CntTrans);
@@ -603,6 +603,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // Starts with the transfer drive as the balance-data target. IsCopyMasData may switch
             // it to a drive the user picks.
             this._masDriveLetter = transferDriveLetter;
+            bool isUpdated;
 
             if (this.IsCopyMasData(this._tempMasDataPath))
             {
@@ -636,17 +637,17 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // and is saved.
                 this.ShowCopyOkDialogMessage(resultType);
                 this.SetSelectTransferData();
-                this.UpdateDB();
+                isUpdated = this.UpdateDB();
             }
             else
             {
                 this.ShowCopyOkDialogMessage(resultType);
                 this.SetSelectTransferData();
-                this.UpdateDB();
+                isUpdated = this.UpdateDB();
             }
 
-            // Closes the modal dialog with OK even when UpdateDB returned false.
-            this.DialogResult = DialogResult.OK;
+            // Closes the modal dialog with OK when UpdateDB saved the record, else with Cancel.
+            this.DialogResult = isUpdated ? DialogResult.OK : DialogResult.Cancel;
         }
 
         private void ShowCopyOkDialogMessage(CopyTransferDataFileResultType resultType)

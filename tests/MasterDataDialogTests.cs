@@ -46,6 +46,23 @@ namespace Fxn.Client.Tests
         }
 
         [Fact]
+        public void CopyClosesWithCancelWhenItsRecordWasDeletedMeanwhile()
+        {
+            TestEnvironment.Run(() =>
+            {
+                using (var driver = new DialogDriver(form =>
+                {
+                    if (form is SelectMasterDataDialog) new MasterDataControl(null).DeleteMasterDataRecordFromDB(4);
+                    return DialogDriver.Click(form, form is SelectMasterDataDialog ? "buttonStartMaking" : "OK");
+                }))
+                {
+                    Assert.Equal(DialogResult.Cancel, Execute(4, true));
+                    Assert.Equal(new[] { "情報", "エラー" }, driver.Captions);
+                }
+            });
+        }
+
+        [Fact]
         public void FailedCopyDeletesTheRecordOfAFirstTimeRunOnly()
         {
             // デポを使わないとき、ドライブ文字のないこのマシンでは複写先の装置の確認で例外になる

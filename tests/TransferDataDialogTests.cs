@@ -71,6 +71,23 @@ namespace Fxn.Client.Tests
         }
 
         [Fact]
+        public void CopyClosesWithCancelWhenItsRecordWasDeletedMeanwhile()
+        {
+            TestEnvironment.Run(() =>
+            {
+                using (var driver = new DialogDriver(form =>
+                {
+                    if (form is SelectTransferDataDialog) new TransferDataControl(null, form).DeleteTransferDataRecordFromDB(5);
+                    return DialogDriver.Click(form, form is SelectTransferDataDialog ? "buttonStartMaking" : form is SelectDriveDialog ? "buttonOK" : "OK");
+                }))
+                {
+                    Assert.Equal(DialogResult.Cancel, Execute(5, true));
+                    Assert.Equal(new[] { "情報", "エラー" }, driver.Captions);
+                }
+            });
+        }
+
+        [Fact]
         public void DataOnTheDriveIsOverwrittenOnlyWhenAlreadySent()
         {
             TestEnvironment.Run(() =>
