@@ -403,7 +403,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		{
 			// Pairs of half-width spaces become one full-width space, which keeps the Shift-JIS
 			// byte width (two bytes) unchanged.
-			str = str.Replace("  ", "　");
+			if (str != null) str = str.Replace("  ", "　");
 			writer.Write(StringToSJis8140(str, acharLength));
 		}
 
@@ -687,6 +687,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <returns>コンプ配列</returns>
 		private static byte[] Int32ToComp(int? num, int figure)
 		{
+			if (num == null) return TransferDataUtil.FillByteArray((byte)0x20, CobolUtil.GetLengthComp(figure, false));
 			return CSharpToCobol.Int32ToComp(num.Value, figure);
 		}
 
