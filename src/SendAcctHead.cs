@@ -7,7 +7,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 {
     /// <summary>
     /// Account master header record. The write widths add up to 256 bytes, counting the packed
-    /// NoRec field as the 3 given.
+    /// NoRec field as 3 bytes.
     /// </summary>
     public class SendAcctHead
     {
@@ -72,18 +72,18 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
-                    TransferDataUtil.StringToSJis(br, this.IdAccthead, 4);
-                    TransferDataUtil.StringToSJis(br, this.CDRmdMaster, 2);
+                    TransferDataUtil.StringToSJis(writer, this.IdAccthead, 4);
+                    TransferDataUtil.StringToSJis(writer, this.CDRmdMaster, 2);
                     // NoRec is written in packed decimal, unlike the zoned numbers in the NET-85
                     // header.
-                    TransferDataUtil.NoRecInt32ToUPack(br, this.NoRec, 3);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadEdition, 1);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadTerminal, 1);
-                    TransferDataUtil.StringToSJis(br, this.CdtkcSysdbType, 3);
-                    TransferDataUtil.StringToSJis(br, this.Cdao, 5);
-                    TransferDataUtil.StringToSJis(br, this.CDCpny, 3);
+                    TransferDataUtil.NoRecInt32ToUPack(writer, this.NoRec, 3);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadEdition, 1);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadTerminal, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CdtkcSysdbType, 3);
+                    TransferDataUtil.StringToSJis(writer, this.Cdao, 5);
+                    TransferDataUtil.StringToSJis(writer, this.CDCpny, 3);
                     // The company name slot is always 32 bytes. It carries the name only when both
                     // flags are true. If the name changed but IsChgCpny32NM is false, an empty
                     // string goes through the 8140 writer. If the name did not change, null goes
@@ -92,61 +92,61 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     {
                         if (this.IsChgCpny32NM)
                         {
-                            TransferDataUtil.StringToSJis8140(br, this.NMCpny, 32);
+                            TransferDataUtil.StringToSJis8140(writer, this.NMCpny, 32);
                         }
                         else
                         {
-                            TransferDataUtil.StringToSJis8140(br, string.Empty, 32);
+                            TransferDataUtil.StringToSJis8140(writer, string.Empty, 32);
                         }
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 32);
+                        TransferDataUtil.StringToSJis(writer, null, 32);
                     }
-                    TransferDataUtil.StringToSJis(br, this.KanaCpny, 20);
+                    TransferDataUtil.StringToSJis(writer, this.KanaCpny, 20);
                     // Without a representative name change, the 24-byte slot is written from null
                     // instead of NMCpnyRprsnt.
                     if (this.IsChgCpnyRprsntNM)
                     {
-                        TransferDataUtil.StringToSJis8140(br, this.NMCpnyRprsnt, 24);
+                        TransferDataUtil.StringToSJis8140(writer, this.NMCpnyRprsnt, 24);
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 24);
+                        TransferDataUtil.StringToSJis(writer, null, 24);
                     }
-                    TransferDataUtil.StringToSJis(br, this.CatRmdMaster, 1);
-                    TransferDataUtil.StringToSJis(br, this.YmdStart, 8);
-                    TransferDataUtil.StringToSJis(br, this.BTerm, 3);
-                    TransferDataUtil.StringToSJis(br, this.MMSettle1, 2);
-                    TransferDataUtil.StringToSJis(br, this.MMSettle2, 2);
-                    TransferDataUtil.StringToSJis(br, this.DDClosed, 2);
-                    TransferDataUtil.StringToSJis(br, this.PcgCD, 2);
-                    TransferDataUtil.StringToSJis(br, this.CDBType, 4);
+                    TransferDataUtil.StringToSJis(writer, this.CatRmdMaster, 1);
+                    TransferDataUtil.StringToSJis(writer, this.YmdStart, 8);
+                    TransferDataUtil.StringToSJis(writer, this.BTerm, 3);
+                    TransferDataUtil.StringToSJis(writer, this.MMSettle1, 2);
+                    TransferDataUtil.StringToSJis(writer, this.MMSettle2, 2);
+                    TransferDataUtil.StringToSJis(writer, this.DDClosed, 2);
+                    TransferDataUtil.StringToSJis(writer, this.PcgCD, 2);
+                    TransferDataUtil.StringToSJis(writer, this.CDBType, 4);
                     // CDOrg is sent only when IsChgCorporateNo is true, the same flag that
                     // controls CorporateNo further down.
                     if (this.IsChgCorporateNo)
                     {
-                        TransferDataUtil.StringToSJis(br, this.CDOrg, 2);
+                        TransferDataUtil.StringToSJis(writer, this.CDOrg, 2);
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 2);
+                        TransferDataUtil.StringToSJis(writer, null, 2);
                     }
-                    TransferDataUtil.StringToSJis(br, this.NMao, 32);
-                    TransferDataUtil.StringToSJis(br, this.KanaAO, 20);
-                    TransferDataUtil.StringToSJis(br, this.SaleCostRate1, 4);
-                    TransferDataUtil.StringToSJis(br, this.SaleCostRate2, 4);
-                    TransferDataUtil.StringToSJis(br, this.SaleCostRate3, 4);
-                    TransferDataUtil.StringToSJis(br, this.BVEmployeeCpnyLastYear, 5);
-                    TransferDataUtil.StringToSJis(br, this.BVEmployeeCpnyLastMonth, 5);
-                    TransferDataUtil.StringToSJis(br, this.UseCmtxRtn, 1);
-                    TransferDataUtil.StringToSJis(br, this.NetCmtx, 1);
-                    TransferDataUtil.StringToSJis(br, this.CmtxMeth, 1);
-                    TransferDataUtil.StringToSJis(br, this.MainTBPtn, 1);
-                    TransferDataUtil.StringToSJis(br, this.AbbrTerm, 1);
-                    TransferDataUtil.StringToSJis(br, this.JidoFurikae, 1);
-                    TransferDataUtil.StringToSJis(br, this.Filler1, 11);
-                    TransferDataUtil.StringToSJis(br, this.AcctVer, 1);
+                    TransferDataUtil.StringToSJis(writer, this.NMao, 32);
+                    TransferDataUtil.StringToSJis(writer, this.KanaAO, 20);
+                    TransferDataUtil.StringToSJis(writer, this.SaleCostRate1, 4);
+                    TransferDataUtil.StringToSJis(writer, this.SaleCostRate2, 4);
+                    TransferDataUtil.StringToSJis(writer, this.SaleCostRate3, 4);
+                    TransferDataUtil.StringToSJis(writer, this.BVEmployeeCpnyLastYear, 5);
+                    TransferDataUtil.StringToSJis(writer, this.BVEmployeeCpnyLastMonth, 5);
+                    TransferDataUtil.StringToSJis(writer, this.UseCmtxRtn, 1);
+                    TransferDataUtil.StringToSJis(writer, this.NetCmtx, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CmtxMeth, 1);
+                    TransferDataUtil.StringToSJis(writer, this.MainTBPtn, 1);
+                    TransferDataUtil.StringToSJis(writer, this.AbbrTerm, 1);
+                    TransferDataUtil.StringToSJis(writer, this.JidoFurikae, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Filler1, 11);
+                    TransferDataUtil.StringToSJis(writer, this.AcctVer, 1);
                     // When the corporate number changed but is blank after trimming trailing
                     // spaces, thirteen 'F' characters are sent in place of the number. When it did
                     // not change, null is written for the 13 bytes.
@@ -154,26 +154,26 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     {
                         if (string.IsNullOrEmpty(this.CorporateNo.TrimEnd()))
                         {
-                            TransferDataUtil.StringToSJis(br, "FFFFFFFFFFFFF", 13);
+                            TransferDataUtil.StringToSJis(writer, "FFFFFFFFFFFFF", 13);
                         }
                         else
                         {
-                            TransferDataUtil.StringToSJis(br, this.CorporateNo, 13);
+                            TransferDataUtil.StringToSJis(writer, this.CorporateNo, 13);
                         }
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 13);
+                        TransferDataUtil.StringToSJis(writer, null, 13);
                     }
-                    TransferDataUtil.StringToSJis(br, this.CatPurchase, 1);
-                    TransferDataUtil.StringToSJis(br, this.Filler2, 7);
+                    TransferDataUtil.StringToSJis(writer, this.CatPurchase, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Filler2, 7);
                     // SaleCostRate4 is written after Filler2, not next to the other rates. Its
                     // position is fixed by the byte layout, not by declaration order.
-                    TransferDataUtil.StringToSJis(br, this.SaleCostRate4, 4);
-                    TransferDataUtil.StringToSJis(br, this.Filler3, 14);
+                    TransferDataUtil.StringToSJis(writer, this.SaleCostRate4, 4);
+                    TransferDataUtil.StringToSJis(writer, this.Filler3, 14);
                     // Separator is the record's final byte, at offset 255.
-                    TransferDataUtil.StringToSJis(br, this.Separator, 1);
-                    br.Close();
+                    TransferDataUtil.StringToSJis(writer, this.Separator, 1);
+                    writer.Close();
                     return ms.ToArray();
                 }
             }
@@ -213,28 +213,28 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
-                    TransferDataUtil.StringToSJis(br, this.IdAcctBody, 4);
-                    TransferDataUtil.StringToSJis(br, this.CDRmdMaster, 2);
-                    TransferDataUtil.NoRecInt32ToUPack(br, this.NoRec, 3);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadEdition, 1);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadTerminal, 1);
-                    TransferDataUtil.StringToSJis(br, this.CdtkcSysdbType, 3);
+                    TransferDataUtil.StringToSJis(writer, this.IdAcctBody, 4);
+                    TransferDataUtil.StringToSJis(writer, this.CDRmdMaster, 2);
+                    TransferDataUtil.NoRecInt32ToUPack(writer, this.NoRec, 3);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadEdition, 1);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadTerminal, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CdtkcSysdbType, 3);
                     // CntItem is a single zoned digit, so only values from 0 to 9 fit.
-                    TransferDataUtil.Int32ToUZone(br, this.CntItem, 1);
+                    TransferDataUtil.Int32ToUZone(writer, this.CntItem, 1);
 
                     // The loop writes every entry in AcctTable and does not check TableCount. The
                     // record is 256 bytes only when the list holds exactly TableCount entries.
                     // AcctTable must be non-null here.
                     for (int i = 0; i < this.AcctTable.Count; i++)
                     {
-                        br.Write(this.AcctTable[i].GetByteArray());
+                        writer.Write(this.AcctTable[i].GetByteArray());
                     }
 
-                    TransferDataUtil.StringToSJis(br, this.Filler, 48);
-                    TransferDataUtil.StringToSJis(br, this.Separator, 1);
-                    br.Close();
+                    TransferDataUtil.StringToSJis(writer, this.Filler, 48);
+                    TransferDataUtil.StringToSJis(writer, this.Separator, 1);
+                    writer.Close();
                     return ms.ToArray();
                 }
             }
@@ -272,32 +272,32 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
-                    TransferDataUtil.StringToSJis(br, this.CDAcct, 4);
-                    TransferDataUtil.StringToSJis(br, this.Acct2ByteOnly, 1);
-                    TransferDataUtil.StringToSJis(br, this.AcctNMCat, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CDAcct, 4);
+                    TransferDataUtil.StringToSJis(writer, this.Acct2ByteOnly, 1);
+                    TransferDataUtil.StringToSJis(writer, this.AcctNMCat, 1);
                     // The account name is written through the 8140 variant only when it changed.
                     // Otherwise null fills the 24 bytes.
                     if (this.IsChgAcctNM)
                     {
-                        TransferDataUtil.StringToSJis8140(br, this.NMAcct, 24);
+                        TransferDataUtil.StringToSJis8140(writer, this.NMAcct, 24);
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 24);
+                        TransferDataUtil.StringToSJis(writer, null, 24);
                     }
-                    TransferDataUtil.StringToSJis(br, this.ChgLedgerCat, 1);
-                    TransferDataUtil.StringToSJis(br, this.LedgerCat, 1);
-                    TransferDataUtil.StringToSJis(br, this.PrtLedger, 1);
-                    TransferDataUtil.Int32ToUZone(br, this.FixRate, 3);
+                    TransferDataUtil.StringToSJis(writer, this.ChgLedgerCat, 1);
+                    TransferDataUtil.StringToSJis(writer, this.LedgerCat, 1);
+                    TransferDataUtil.StringToSJis(writer, this.PrtLedger, 1);
+                    TransferDataUtil.Int32ToUZone(writer, this.FixRate, 3);
                     // The amounts are written as zoned numbers with the sign after the digits, 13
                     // bytes each.
-                    TransferDataUtil.DecimalToAfterSignZone(br, this.AmntLastYear, 13);
-                    TransferDataUtil.DecimalToAfterSignZone(br, this.AmntLastMonth, 13);
-                    TransferDataUtil.StringToSJis(br, this.CatAB, 1);
-                    TransferDataUtil.StringToSJis(br, this.CatABOutput, 1);
-                    br.Close();
+                    TransferDataUtil.DecimalToAfterSignZone(writer, this.AmntLastYear, 13);
+                    TransferDataUtil.DecimalToAfterSignZone(writer, this.AmntLastMonth, 13);
+                    TransferDataUtil.StringToSJis(writer, this.CatAB, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CatABOutput, 1);
+                    writer.Close();
                     return ms.ToArray();
                 }
             }

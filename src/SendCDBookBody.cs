@@ -16,7 +16,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// </summary>
         public SendCDBookBody()
         {
-            // Initializes the fields and list before the caller fills them.
+            // Initializes the fields before the caller fills them.
             TransferDataUtil.InitializeData(this);
         }
         #endregion

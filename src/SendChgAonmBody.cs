@@ -96,24 +96,24 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // The writer is closed before ToArray. MemoryStream.ToArray still returns the
                 // contents after the stream is closed.
-                var sw = new BinaryWriter(ms);
-                TransferDataUtil.StringToSJis(sw, IdLedgerBody, 4);
-                TransferDataUtil.StringToSJis(sw, CDRmdMaster, 2);
+                var writer = new BinaryWriter(ms);
+                TransferDataUtil.StringToSJis(writer, IdLedgerBody, 4);
+                TransferDataUtil.StringToSJis(writer, CDRmdMaster, 2);
                 // The record count goes in 3 bytes through its own packed helper, unlike the zoned
                 // numbers elsewhere.
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
-                TransferDataUtil.StringToSJis(sw, VerHeadEdition, 1);
-                TransferDataUtil.StringToSJis(sw, VerHeadTerminal, 1);
-                TransferDataUtil.StringToSJis(sw, CdtkcSysdbType, 3);
-                TransferDataUtil.StringToSJis(sw, Cdao, 5);
-                TransferDataUtil.StringToSJis(sw, CDCpny, 3);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
+                TransferDataUtil.StringToSJis(writer, VerHeadEdition, 1);
+                TransferDataUtil.StringToSJis(writer, VerHeadTerminal, 1);
+                TransferDataUtil.StringToSJis(writer, CdtkcSysdbType, 3);
+                TransferDataUtil.StringToSJis(writer, Cdao, 5);
+                TransferDataUtil.StringToSJis(writer, CDCpny, 3);
                 // Only the account name uses the 8140 variant. Plain codes and fillers use
                 // StringToSJis.
-                TransferDataUtil.StringToSJis8140(sw, NMao, 60);
+                TransferDataUtil.StringToSJis8140(writer, NMao, 60);
                 // The filler absorbs the remaining bytes so the record stays at 256.
-                TransferDataUtil.StringToSJis(sw, Fillter, 173);
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, Fillter, 173);
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -219,25 +219,25 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // other records.
             using (var ms = new MemoryStream())
             {
-                var sw = new BinaryWriter(ms);
-                TransferDataUtil.StringToSJis(sw, IdLedgerHead, 4);
-                TransferDataUtil.StringToSJis(sw, CDRmdMaster, 2);
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
-                TransferDataUtil.StringToSJis(sw, VerHeadEdition, 1);
-                TransferDataUtil.StringToSJis(sw, VerHeadTerminal, 1);
-                TransferDataUtil.StringToSJis(sw, CdtkcSysdbType, 3);
-                TransferDataUtil.StringToSJis(sw, Cdao, 5);
-                TransferDataUtil.StringToSJis(sw, CDCpny, 3);
+                var writer = new BinaryWriter(ms);
+                TransferDataUtil.StringToSJis(writer, IdLedgerHead, 4);
+                TransferDataUtil.StringToSJis(writer, CDRmdMaster, 2);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
+                TransferDataUtil.StringToSJis(writer, VerHeadEdition, 1);
+                TransferDataUtil.StringToSJis(writer, VerHeadTerminal, 1);
+                TransferDataUtil.StringToSJis(writer, CdtkcSysdbType, 3);
+                TransferDataUtil.StringToSJis(writer, Cdao, 5);
+                TransferDataUtil.StringToSJis(writer, CDCpny, 3);
                 // The company name takes 32 bytes here, while the account name in SendChgAonmBody
                 // takes 60. Both use the 8140 variant.
-                TransferDataUtil.StringToSJis8140(sw, NMCpny32, 32);
+                TransferDataUtil.StringToSJis8140(writer, NMCpny32, 32);
                 // The start date is written as 8 zoned digits, so it must fit in eight digits.
-                TransferDataUtil.Int32ToUZone(sw, YmdStart, 8);
-                TransferDataUtil.StringToSJis(sw, Inptable1ByteChar, 1);
+                TransferDataUtil.Int32ToUZone(writer, YmdStart, 8);
+                TransferDataUtil.StringToSJis(writer, Inptable1ByteChar, 1);
                 // A 192-byte filler brings the header up to 256 bytes.
-                TransferDataUtil.StringToSJis(sw, Filler, 192);
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, Filler, 192);
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -333,16 +333,16 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // the per-account rows.
             using (var ms = new MemoryStream())
             {
-                var sw = new BinaryWriter(ms);
-                TransferDataUtil.StringToSJis(sw, IdLedgerBody, 4);
-                TransferDataUtil.StringToSJis(sw, CDRmdMaster, 2);
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
-                TransferDataUtil.StringToSJis(sw, VerHeadEdition, 1);
-                TransferDataUtil.StringToSJis(sw, VerHeadTerminal, 1);
-                TransferDataUtil.StringToSJis(sw, CdtkcSysdbType, 3);
+                var writer = new BinaryWriter(ms);
+                TransferDataUtil.StringToSJis(writer, IdLedgerBody, 4);
+                TransferDataUtil.StringToSJis(writer, CDRmdMaster, 2);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
+                TransferDataUtil.StringToSJis(writer, VerHeadEdition, 1);
+                TransferDataUtil.StringToSJis(writer, VerHeadTerminal, 1);
+                TransferDataUtil.StringToSJis(writer, CdtkcSysdbType, 3);
                 // A one-byte count. It is written as given and is not checked against
                 // LedgerTable.Count.
-                TransferDataUtil.Int32ToUZone(sw, CntItem, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntItem, 1);
                 // The record is sized for exactly TableCount (3) rows: 15 header bytes + 3 × 59 +
                 // 63 filler + 1 trailer = 256. Any other row count changes the record length,
                 // because nothing here pads or trims the list.
@@ -350,12 +350,12 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 {
                     // The row needs the body ID so it can apply its "3341" special case.
                     // IdLedgerBody must therefore be set before this call.
-                    sw.Write(LedgerTable[i].GetByteArray(IdLedgerBody));
+                    writer.Write(LedgerTable[i].GetByteArray(IdLedgerBody));
                 }
                 // 63 filler bytes complete 256 only when there are exactly three rows.
-                TransferDataUtil.StringToSJis(sw, Filler, 63);
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, Filler, 63);
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -448,47 +448,46 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // The row is built in its own stream and copied into the parent writer, so it adds
                 // no header or trailer of its own.
-                var sw = new BinaryWriter(ms);
+                var writer = new BinaryWriter(ms);
                 // Field order within the row is fixed: account, sub-account, customer, two flag
                 // bytes, name, amount.
-                TransferDataUtil.StringToSJis(sw, CDAcct, 4);
-                TransferDataUtil.StringToSJis(sw, CDAuxAcct, 2);
+                TransferDataUtil.StringToSJis(writer, CDAcct, 4);
+                TransferDataUtil.StringToSJis(writer, CDAuxAcct, 2);
                 // The customer code is 6 zoned digits. The 999999 test further down compares this
                 // same value.
-                TransferDataUtil.Int32ToUZone(sw, CDCstm, 6);
-                TransferDataUtil.StringToSJis(sw, LedgerCat, 1);
-                TransferDataUtil.StringToSJis(sw, PrtLedger, 1);
+                TransferDataUtil.Int32ToUZone(writer, CDCstm, 6);
+                TransferDataUtil.StringToSJis(writer, LedgerCat, 1);
+                TransferDataUtil.StringToSJis(writer, PrtLedger, 1);
                 //ID元帳本体が「3341」で補助科目が「Z」、補助科目名称が空白の場合は「ＳＰＡＣＥ」を設定する
                 if (idLedgerBody == "3341"
                     && CDAuxAcct == "Z"
                     && string.IsNullOrEmpty(NMAuxAcct.TrimEnd()))
                 {
                     //「ＳＰＡＣＥ」をスペースで32バイトに埋める
-                    TransferDataUtil.StringToSJis8140(sw, "ＳＰＡＣＥ", 32);
+                    TransferDataUtil.StringToSJis8140(writer, "ＳＰＡＣＥ", 32);
                 }
                 //補助科目変更フラグがTrueの場合は補助科目名称をセットする
                 else if (IsChgAuxAcctNM)
                 {
-                    TransferDataUtil.StringToSJis8140(sw, NMAuxAcct, 32);
+                    TransferDataUtil.StringToSJis8140(writer, NMAuxAcct, 32);
                 }
                 //得意先／仕入先変更フラグがTrueの場合は得意先／仕入先名をセットする
                 else if (IsChgCstmNM && CDCstm != 999999)
                 {
                     // This uses StringToSJis, not StringToSJis8140 as the two name branches above
-                    // do. Whatever padding the 8140 variant adds is therefore not applied to
-                    // customer names.
-                    TransferDataUtil.StringToSJis(sw, NMCstm, 32);
+                    // do, so customer names get no full-width space padding.
+                    TransferDataUtil.StringToSJis(writer, NMCstm, 32);
                 }
                 else
                 {
                     // Null still takes the full 32 bytes, so the slot keeps its width and the
                     // amount that follows stays at the same offset.
-                    TransferDataUtil.StringToSJis(sw, null, 32);
+                    TransferDataUtil.StringToSJis(writer, null, 32);
                 }
                 // The amount occupies the last 13 bytes of the row. Its width is part of the
                 // 59-byte row size that SendLedgerBody relies on.
-                TransferDataUtil.DecimalToAfterSignZone(sw, AmntLastMonth, 13);
-                sw.Close();
+                TransferDataUtil.DecimalToAfterSignZone(writer, AmntLastMonth, 13);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -889,93 +888,92 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // removing one shifts every later field.
             using (var ms = new MemoryStream())
             {
-                var sw = new BinaryWriter(ms);
-                TransferDataUtil.StringToSJis(sw, IdSlipHead, 4);
+                var writer = new BinaryWriter(ms);
+                TransferDataUtil.StringToSJis(writer, IdSlipHead, 4);
                 // Unlike the ledger records, the two bytes after the ID are filler rather than
                 // CDRmdMaster.
-                TransferDataUtil.StringToSJis(sw, Filler1, 2);
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
-                TransferDataUtil.StringToSJis(sw, VerHeadEdition, 1);
-                TransferDataUtil.StringToSJis(sw, VerHeadTerminal, 1);
-                TransferDataUtil.StringToSJis(sw, CdtkcSysdbType, 3);
+                TransferDataUtil.StringToSJis(writer, Filler1, 2);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
+                TransferDataUtil.StringToSJis(writer, VerHeadEdition, 1);
+                TransferDataUtil.StringToSJis(writer, VerHeadTerminal, 1);
+                TransferDataUtil.StringToSJis(writer, CdtkcSysdbType, 3);
                 // Dates here are written as 8 zoned digits, so a value must fit in eight digits.
-                TransferDataUtil.Int32ToUZone(sw, YmdEmonth, 8);
-                TransferDataUtil.StringToSJis(sw, Cdao, 5);
-                TransferDataUtil.StringToSJis(sw, CDCpny, 3);
-                TransferDataUtil.Int32ToUZone(sw, YmdToday, 8);
+                TransferDataUtil.Int32ToUZone(writer, YmdEmonth, 8);
+                TransferDataUtil.StringToSJis(writer, Cdao, 5);
+                TransferDataUtil.StringToSJis(writer, CDCpny, 3);
+                TransferDataUtil.Int32ToUZone(writer, YmdToday, 8);
                 // Two digits, so values from 0 to 99 fit.
-                TransferDataUtil.Int32ToUZone(sw, CntYmdLastTrans, 2);
-                TransferDataUtil.StringToSJis(sw, VerNetPC, 3);
-                TransferDataUtil.StringToSJis(sw, Filler2, 2);
-                TransferDataUtil.StringToSJis(sw, UseDraftCat, 1);
-                TransferDataUtil.StringToSJis(sw, EndOfYearFixingCat, 1);
-                TransferDataUtil.StringToSJis(sw, UseUnion, 1);
-                TransferDataUtil.StringToSJis(sw, Filler3, 1);
-                TransferDataUtil.StringToSJis(sw, CpnySystem, 1);
-                TransferDataUtil.StringToSJis(sw, Filler4, 8);
-                TransferDataUtil.StringToSJis(sw, HankakuTekiyo, 1);
-                TransferDataUtil.StringToSJis(sw, InpPurDayCat, 1);
-                TransferDataUtil.StringToSJis(sw, DepCD3Byte, 1);
-                TransferDataUtil.StringToSJis(sw, Inptable1ByteChar, 1);
-                // Decimal values are written as 5 zoned digits. Any fractional handling is left to
-                // the helper.
-                TransferDataUtil.DecimalToUZone(sw, BVEmployeeCpny, 5);
-                TransferDataUtil.StringToSJis(sw, CDUnion, 3);
-                TransferDataUtil.DecimalToUZone(sw, BVEmployeeUnion, 5);
-                TransferDataUtil.StringToSJis(sw, MMSettle1, 2);
-                TransferDataUtil.StringToSJis(sw, MMSettle2, 2);
-                TransferDataUtil.StringToSJis(sw, DDClosed, 2);
+                TransferDataUtil.Int32ToUZone(writer, CntYmdLastTrans, 2);
+                TransferDataUtil.StringToSJis(writer, VerNetPC, 3);
+                TransferDataUtil.StringToSJis(writer, Filler2, 2);
+                TransferDataUtil.StringToSJis(writer, UseDraftCat, 1);
+                TransferDataUtil.StringToSJis(writer, EndOfYearFixingCat, 1);
+                TransferDataUtil.StringToSJis(writer, UseUnion, 1);
+                TransferDataUtil.StringToSJis(writer, Filler3, 1);
+                TransferDataUtil.StringToSJis(writer, CpnySystem, 1);
+                TransferDataUtil.StringToSJis(writer, Filler4, 8);
+                TransferDataUtil.StringToSJis(writer, HankakuTekiyo, 1);
+                TransferDataUtil.StringToSJis(writer, InpPurDayCat, 1);
+                TransferDataUtil.StringToSJis(writer, DepCD3Byte, 1);
+                TransferDataUtil.StringToSJis(writer, Inptable1ByteChar, 1);
+                // Decimal values are written as 5 zoned digits.
+                TransferDataUtil.DecimalToUZone(writer, BVEmployeeCpny, 5);
+                TransferDataUtil.StringToSJis(writer, CDUnion, 3);
+                TransferDataUtil.DecimalToUZone(writer, BVEmployeeUnion, 5);
+                TransferDataUtil.StringToSJis(writer, MMSettle1, 2);
+                TransferDataUtil.StringToSJis(writer, MMSettle2, 2);
+                TransferDataUtil.StringToSJis(writer, DDClosed, 2);
                 // Each cost rate takes 4 zoned digits. The fourth rate is written further down,
                 // after AcctVer and Filler8, not with the first three.
-                TransferDataUtil.DecimalToUZone(sw, SaleCostRate1, 4);
-                TransferDataUtil.DecimalToUZone(sw, SaleCostRate2, 4);
-                TransferDataUtil.DecimalToUZone(sw, SaleCostRate3, 4);
-                TransferDataUtil.StringToSJis(sw, PcgCD, 2);
-                TransferDataUtil.StringToSJis(sw, CDBtype, 4);
-                TransferDataUtil.Int32ToUZone(sw, BTerm, 3);
-                TransferDataUtil.StringToSJis(sw, Filler5, 1);
-                TransferDataUtil.StringToSJis(sw, CDOrg, 2);
-                TransferDataUtil.StringToSJis(sw, TransCat, 1);
-                TransferDataUtil.StringToSJis(sw, UseCmtxRtn, 1);
-                TransferDataUtil.StringToSJis(sw, NetCmtx, 1);
-                TransferDataUtil.StringToSJis(sw, CmtxMeth, 1);
-                TransferDataUtil.StringToSJis(sw, AbbrTerm, 1);
-                TransferDataUtil.StringToSJis(sw, MainTBPtn, 2);
-                TransferDataUtil.StringToSJis(sw, CDAgType, 4);
-                TransferDataUtil.StringToSJis(sw, Filler6, 9);
-                TransferDataUtil.StringToSJis(sw, IsDispJourDep, 1);
+                TransferDataUtil.DecimalToUZone(writer, SaleCostRate1, 4);
+                TransferDataUtil.DecimalToUZone(writer, SaleCostRate2, 4);
+                TransferDataUtil.DecimalToUZone(writer, SaleCostRate3, 4);
+                TransferDataUtil.StringToSJis(writer, PcgCD, 2);
+                TransferDataUtil.StringToSJis(writer, CDBtype, 4);
+                TransferDataUtil.Int32ToUZone(writer, BTerm, 3);
+                TransferDataUtil.StringToSJis(writer, Filler5, 1);
+                TransferDataUtil.StringToSJis(writer, CDOrg, 2);
+                TransferDataUtil.StringToSJis(writer, TransCat, 1);
+                TransferDataUtil.StringToSJis(writer, UseCmtxRtn, 1);
+                TransferDataUtil.StringToSJis(writer, NetCmtx, 1);
+                TransferDataUtil.StringToSJis(writer, CmtxMeth, 1);
+                TransferDataUtil.StringToSJis(writer, AbbrTerm, 1);
+                TransferDataUtil.StringToSJis(writer, MainTBPtn, 2);
+                TransferDataUtil.StringToSJis(writer, CDAgType, 4);
+                TransferDataUtil.StringToSJis(writer, Filler6, 9);
+                TransferDataUtil.StringToSJis(writer, IsDispJourDep, 1);
                 // The 73-byte filler sits inside the record, not at its end, so fields after it
                 // keep fixed offsets.
-                TransferDataUtil.StringToSJis(sw, Filler7, 73);
-                TransferDataUtil.StringToSJis(sw, AcctVer, 1);
-                TransferDataUtil.StringToSJis(sw, Filler8, 2);
-                TransferDataUtil.DecimalToUZone(sw, SaleCostRate4, 4);
-                TransferDataUtil.StringToSJis(sw, CatCdbooksetting, 1);
-                TransferDataUtil.StringToSJis(sw, CatCdbooksave, 1);
-                TransferDataUtil.Int32ToUZone(sw, YmdStartcdbook, 8);
-                TransferDataUtil.StringToSJis(sw, CatUsesktab, 1);
-                TransferDataUtil.StringToSJis(sw, CatBasicprintsetting, 1);
-                TransferDataUtil.StringToSJis(sw, CatPrtJB, 1);
+                TransferDataUtil.StringToSJis(writer, Filler7, 73);
+                TransferDataUtil.StringToSJis(writer, AcctVer, 1);
+                TransferDataUtil.StringToSJis(writer, Filler8, 2);
+                TransferDataUtil.DecimalToUZone(writer, SaleCostRate4, 4);
+                TransferDataUtil.StringToSJis(writer, CatCdbooksetting, 1);
+                TransferDataUtil.StringToSJis(writer, CatCdbooksave, 1);
+                TransferDataUtil.Int32ToUZone(writer, YmdStartcdbook, 8);
+                TransferDataUtil.StringToSJis(writer, CatUsesktab, 1);
+                TransferDataUtil.StringToSJis(writer, CatBasicprintsetting, 1);
+                TransferDataUtil.StringToSJis(writer, CatPrtJB, 1);
                 // Each print category is followed by its own two-digit count. The pairs must stay
                 // together and in this order.
-                TransferDataUtil.Int32ToUZone(sw, CntPrtJB, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtAB, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtAB, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtBzanalysis, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtBzanalysis, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtSalegraph, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtSalegraph, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtJbatachiment, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtJbatachiment, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtCnsmptntax, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtCnsmptntax, 2);
-                TransferDataUtil.StringToSJis(sw, CatPrtCnsmptntaxbyacc, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntPrtCnsmptntaxbyacc, 2);
-                TransferDataUtil.StringToSJis(sw, FirstTransAfterConvert, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtJB, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtAB, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtAB, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtBzanalysis, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtBzanalysis, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtSalegraph, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtSalegraph, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtJbatachiment, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtJbatachiment, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtCnsmptntax, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtCnsmptntax, 2);
+                TransferDataUtil.StringToSJis(writer, CatPrtCnsmptntaxbyacc, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntPrtCnsmptntaxbyacc, 2);
+                TransferDataUtil.StringToSJis(writer, FirstTransAfterConvert, 1);
                 // The last filler brings the total to 256 bytes before the trailer.
-                TransferDataUtil.StringToSJis(sw, Filler9, 15);
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, Filler9, 15);
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -1286,72 +1284,72 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // wire, so changing one shifts every later field.
             using (var ms = new MemoryStream())
             {
-                var sw = new BinaryWriter(ms);
-                TransferDataUtil.StringToSJis(sw, IdSlipBody, 4);
-                TransferDataUtil.StringToSJis(sw, Filler1, 2);
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
-                TransferDataUtil.Int32ToUZone(sw, TransJourCnt, 1);
+                var writer = new BinaryWriter(ms);
+                TransferDataUtil.StringToSJis(writer, IdSlipBody, 4);
+                TransferDataUtil.StringToSJis(writer, Filler1, 2);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
+                TransferDataUtil.Int32ToUZone(writer, TransJourCnt, 1);
                 // Same two-byte slot as in SendDepSlip, so the fields after it stay at their
                 // offsets. Counting it as two bytes, the widths sum to 256.
-                sw.Write(TransferDataUtil.FillByteArray(0, 2));
-                TransferDataUtil.Int32ToUZone(sw, YmdTR, 8);
-                TransferDataUtil.Int32ToUZone(sw, CntJourSlipDep, 3);
-                TransferDataUtil.StringToSJis(sw, CDDep, 3);
-                TransferDataUtil.StringToSJis(sw, CDAcctDC, 4);
-                TransferDataUtil.StringToSJis(sw, CDAcctCC, 4);
-                // Signed amount in 12 bytes, sign after the digits by the helper's name. AmntCmtx
+                writer.Write(TransferDataUtil.FillByteArray(0, 2));
+                TransferDataUtil.Int32ToUZone(writer, YmdTR, 8);
+                TransferDataUtil.Int32ToUZone(writer, CntJourSlipDep, 3);
+                TransferDataUtil.StringToSJis(writer, CDDep, 3);
+                TransferDataUtil.StringToSJis(writer, CDAcctDC, 4);
+                TransferDataUtil.StringToSJis(writer, CDAcctCC, 4);
+                // Signed amount in 12 bytes, with a '+' or '-' byte after the digits. AmntCmtx
                 // below uses the same layout.
-                TransferDataUtil.DecimalToAfterSignZone(sw, AmntTR, 12);
-                TransferDataUtil.StringToSJis(sw, TPtn, 2);
-                TransferDataUtil.StringToSJis(sw, IsReduceCmtxRate, 1);
-                TransferDataUtil.Int32ToUZone(sw, CmtxRate, 4);
-                TransferDataUtil.DecimalToAfterSignZone(sw, AmntCmtx, 12);
-                TransferDataUtil.StringToSJis(sw, Fund, 2);
-                TransferDataUtil.StringToSJis(sw, FundBD, 2);
-                TransferDataUtil.StringToSJis(sw, JourNo, 5);
-                TransferDataUtil.StringToSJis(sw, AuxJourNo, 1);
-                TransferDataUtil.StringToSJis(sw, VouNo, 4);
-                TransferDataUtil.StringToSJis(sw, CDAuxAcctDC, 2);
-                TransferDataUtil.StringToSJis(sw, CDAuxAcctCC, 2);
-                TransferDataUtil.Int32ToUZone(sw, IsCstmCD, 1);
-                TransferDataUtil.StringToSJis(sw, CDCstm, 6);
-                TransferDataUtil.StringToSJis(sw, CDCstm2, 6);
+                TransferDataUtil.DecimalToAfterSignZone(writer, AmntTR, 12);
+                TransferDataUtil.StringToSJis(writer, TPtn, 2);
+                TransferDataUtil.StringToSJis(writer, IsReduceCmtxRate, 1);
+                TransferDataUtil.Int32ToUZone(writer, CmtxRate, 4);
+                TransferDataUtil.DecimalToAfterSignZone(writer, AmntCmtx, 12);
+                TransferDataUtil.StringToSJis(writer, Fund, 2);
+                TransferDataUtil.StringToSJis(writer, FundBD, 2);
+                TransferDataUtil.StringToSJis(writer, JourNo, 5);
+                TransferDataUtil.StringToSJis(writer, AuxJourNo, 1);
+                TransferDataUtil.StringToSJis(writer, VouNo, 4);
+                TransferDataUtil.StringToSJis(writer, CDAuxAcctDC, 2);
+                TransferDataUtil.StringToSJis(writer, CDAuxAcctCC, 2);
+                TransferDataUtil.Int32ToUZone(writer, IsCstmCD, 1);
+                TransferDataUtil.StringToSJis(writer, CDCstm, 6);
+                TransferDataUtil.StringToSJis(writer, CDCstm2, 6);
                 // 32-byte name slot, written with StringToSJis and not the 8140 variant.
-                TransferDataUtil.StringToSJis(sw, NMCstm, 32);
-                TransferDataUtil.StringToSJis(sw, CDRmk, 1);
-                TransferDataUtil.StringToSJis(sw, NoAutoRmk, 1);
-                TransferDataUtil.StringToSJis(sw, CDStdRmk, 1);
-                TransferDataUtil.StringToSJis(sw, YMRmk, 4);
-                TransferDataUtil.StringToSJis(sw, RmkJour, 40);
-                TransferDataUtil.StringToSJis(sw, CmtxAcctInf, 1);
-                TransferDataUtil.StringToSJis(sw, AutoCalcCmtx, 1);
-                TransferDataUtil.StringToSJis(sw, CDLayout, 1);
-                TransferDataUtil.Int32ToUZone(sw, YmdInpDisp, 8);
-                TransferDataUtil.Int32ToUZone(sw, YmdDel, 8);
-                TransferDataUtil.StringToSJis(sw, TBPtn, 2);
-                TransferDataUtil.StringToSJis(sw, InitwdCoopsys, 2);
-                TransferDataUtil.Int32ToUZone(sw, JourNoRead, 6);
+                TransferDataUtil.StringToSJis(writer, NMCstm, 32);
+                TransferDataUtil.StringToSJis(writer, CDRmk, 1);
+                TransferDataUtil.StringToSJis(writer, NoAutoRmk, 1);
+                TransferDataUtil.StringToSJis(writer, CDStdRmk, 1);
+                TransferDataUtil.StringToSJis(writer, YMRmk, 4);
+                TransferDataUtil.StringToSJis(writer, RmkJour, 40);
+                TransferDataUtil.StringToSJis(writer, CmtxAcctInf, 1);
+                TransferDataUtil.StringToSJis(writer, AutoCalcCmtx, 1);
+                TransferDataUtil.StringToSJis(writer, CDLayout, 1);
+                TransferDataUtil.Int32ToUZone(writer, YmdInpDisp, 8);
+                TransferDataUtil.Int32ToUZone(writer, YmdDel, 8);
+                TransferDataUtil.StringToSJis(writer, TBPtn, 2);
+                TransferDataUtil.StringToSJis(writer, InitwdCoopsys, 2);
+                TransferDataUtil.Int32ToUZone(writer, JourNoRead, 6);
                 // The processing order takes 9 zoned digits and is the widest integer field in
                 // this record.
-                TransferDataUtil.Int32ToUZone(sw, NoInp, 9);
-                TransferDataUtil.Int32ToUZone(sw, SeqJour, 7);
-                TransferDataUtil.Int32ToUZone(sw, SeqJourGR, 7);
-                TransferDataUtil.StringToSJis(sw, JourSts1, 1);
-                TransferDataUtil.StringToSJis(sw, JourSts2, 1);
-                TransferDataUtil.StringToSJis(sw, LedgerCatDC, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntChgLedgerDC, 2);
-                TransferDataUtil.StringToSJis(sw, LedgerCatCC, 1);
-                TransferDataUtil.Int32ToUZone(sw, CntChgLedgerCC, 2);
-                TransferDataUtil.StringToSJis(sw, CashDepositBookCat, 1);
-                TransferDataUtil.StringToSJis(sw, CashDepositBookInpStyleNo, 1);
-                TransferDataUtil.StringToSJis(sw, CashDepositBookInpStyleCat, 1);
-                TransferDataUtil.StringToSJis(sw, PurDayCat, 1);
+                TransferDataUtil.Int32ToUZone(writer, NoInp, 9);
+                TransferDataUtil.Int32ToUZone(writer, SeqJour, 7);
+                TransferDataUtil.Int32ToUZone(writer, SeqJourGR, 7);
+                TransferDataUtil.StringToSJis(writer, JourSts1, 1);
+                TransferDataUtil.StringToSJis(writer, JourSts2, 1);
+                TransferDataUtil.StringToSJis(writer, LedgerCatDC, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntChgLedgerDC, 2);
+                TransferDataUtil.StringToSJis(writer, LedgerCatCC, 1);
+                TransferDataUtil.Int32ToUZone(writer, CntChgLedgerCC, 2);
+                TransferDataUtil.StringToSJis(writer, CashDepositBookCat, 1);
+                TransferDataUtil.StringToSJis(writer, CashDepositBookInpStyleNo, 1);
+                TransferDataUtil.StringToSJis(writer, CashDepositBookInpStyleCat, 1);
+                TransferDataUtil.StringToSJis(writer, PurDayCat, 1);
                 // Both purchase dates are 8-digit zoned fields, placed just before the trailer.
-                TransferDataUtil.Int32ToUZone(sw, YmdPurDay1, 8);
-                TransferDataUtil.Int32ToUZone(sw, YmdPurDay2, 8);
+                TransferDataUtil.Int32ToUZone(writer, YmdPurDay1, 8);
+                TransferDataUtil.Int32ToUZone(writer, YmdPurDay2, 8);
                 // The one-byte trailer closes the 256-byte record.
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -1446,39 +1444,39 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             using (var ms = new MemoryStream())
             {
-                var sw = new BinaryWriter(ms);
+                var writer = new BinaryWriter(ms);
                 // The fixed header takes 14 bytes including the two-byte slot, followed by the two
                 // tables.
-                TransferDataUtil.StringToSJis(sw, IdDepSlip, 4);
-                TransferDataUtil.StringToSJis(sw, Filler1, 2);
-                TransferDataUtil.NoRecInt32ToUPack(sw, NoRec, 3);
+                TransferDataUtil.StringToSJis(writer, IdDepSlip, 4);
+                TransferDataUtil.StringToSJis(writer, Filler1, 2);
+                TransferDataUtil.NoRecInt32ToUPack(writer, NoRec, 3);
                 // Here TransJourCnt is a string written as one byte. In SendSlipBody the same
                 // field is an int written as one zoned digit.
-                TransferDataUtil.StringToSJis(sw, TransJourCnt, 1);
+                TransferDataUtil.StringToSJis(writer, TransJourCnt, 1);
                 // Fills the two-byte slot between the count and the next field. The 256-byte total
                 // assumes exactly two bytes are written.
-                sw.Write(TransferDataUtil.FillByteArray(0, 2));
+                writer.Write(TransferDataUtil.FillByteArray(0, 2));
                 // Two zoned digits, so up to 99. It is not checked against the table sizes.
-                TransferDataUtil.Int32ToUZone(sw, CntJourSlipDep, 2);
+                TransferDataUtil.Int32ToUZone(writer, CntJourSlipDep, 2);
                 // CDDepTable and AmntNetTable are meant to hold TableCount (15) rows each: 14
                 // header bytes + 15 × 3 + 15 × 12 + 8 + 8 + 1 = 256. A shorter or longer list
                 // changes the record length.
                 for (int i = 0; i < CDDepTable.Count; i++)
                 {
-                    sw.Write(CDDepTable[i].GetByteArray());
+                    writer.Write(CDDepTable[i].GetByteArray());
                 }
                 // All department codes are written first and all net amounts after them, not as
                 // interleaved pairs. The i-th amount matches the i-th code only by its position in
                 // the list.
                 for (int i = 0; i < AmntNetTable.Count; i++)
                 {
-                    sw.Write(AmntNetTable[i].GetByteArray());
+                    writer.Write(AmntNetTable[i].GetByteArray());
                 }
                 // Date and time are each given 8 zoned digits.
-                TransferDataUtil.Int32ToUZone(sw, YmdInpDisp, 8);
-                TransferDataUtil.Int32ToUZone(sw, HmsInpDisp, 8);
-                TransferDataUtil.StringToSJis(sw, Separator, 1);
-                sw.Close();
+                TransferDataUtil.Int32ToUZone(writer, YmdInpDisp, 8);
+                TransferDataUtil.Int32ToUZone(writer, HmsInpDisp, 8);
+                TransferDataUtil.StringToSJis(writer, Separator, 1);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -1525,10 +1523,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // The writer is closed before ToArray so the one field is flushed into the
                 // returned bytes.
-                var sw = new BinaryWriter(ms);
+                var writer = new BinaryWriter(ms);
                 // A null or short code still uses the 3-byte slot, so the rows stay aligned.
-                TransferDataUtil.StringToSJis(sw, CDDep, 3);
-                sw.Close();
+                TransferDataUtil.StringToSJis(writer, CDDep, 3);
+                writer.Close();
                 return ms.ToArray();
             }
         }
@@ -1574,10 +1572,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
             using (var ms = new MemoryStream())
             {
                 // The writer is closed before ToArray, as in the other records.
-                var sw = new BinaryWriter(ms);
+                var writer = new BinaryWriter(ms);
                 // The signed amount takes 12 bytes, the same layout as AmntTR in SendSlipBody.
-                TransferDataUtil.DecimalToAfterSignZone(sw, AmntNet, 12);
-                sw.Close();
+                TransferDataUtil.DecimalToAfterSignZone(writer, AmntNet, 12);
+                writer.Close();
                 return ms.ToArray();
             }
         }

@@ -37,30 +37,30 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             using (MemoryStream ms = new MemoryStream())
             {
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
-                    TransferDataUtil.StringToSJis(br, this.IdChgCpnyNMBody, 4);
-                    TransferDataUtil.StringToSJis(br, this.CDRmdMaster, 2);
-                    TransferDataUtil.NoRecInt32ToUPack(br, this.NoRec, 3);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadEdition, 1);
-                    TransferDataUtil.StringToSJis(br, this.VerHeadTerminal, 1);
-                    TransferDataUtil.StringToSJis(br, this.CdtkcSysdbType, 3);
-                    TransferDataUtil.StringToSJis(br, this.Cdao, 5);
-                    TransferDataUtil.StringToSJis(br, this.CDCpny, 3);
+                    TransferDataUtil.StringToSJis(writer, this.IdChgCpnyNMBody, 4);
+                    TransferDataUtil.StringToSJis(writer, this.CDRmdMaster, 2);
+                    TransferDataUtil.NoRecInt32ToUPack(writer, this.NoRec, 3);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadEdition, 1);
+                    TransferDataUtil.StringToSJis(writer, this.VerHeadTerminal, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CdtkcSysdbType, 3);
+                    TransferDataUtil.StringToSJis(writer, this.Cdao, 5);
+                    TransferDataUtil.StringToSJis(writer, this.CDCpny, 3);
                     // The 60-byte name slot holds NMCpny only when IsChgCpnyNM is true. Otherwise
                     // it is written from null, so the record length stays the same.
                     if (this.IsChgCpnyNM)
                     {
-                        TransferDataUtil.StringToSJis8140(br, this.NMCpny, 60);
+                        TransferDataUtil.StringToSJis8140(writer, this.NMCpny, 60);
                     }
                     else
                     {
-                        TransferDataUtil.StringToSJis(br, null, 60);
+                        TransferDataUtil.StringToSJis(writer, null, 60);
                     }
-                    TransferDataUtil.StringToSJis(br, this.Filler, 173);
-                    TransferDataUtil.StringToSJis(br, this.Separator, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Filler, 173);
+                    TransferDataUtil.StringToSJis(writer, this.Separator, 1);
                     // The writer is closed so it is flushed before the buffer is copied.
-                    br.Close();
+                    writer.Close();
                     return ms.ToArray();
                 }
             }

@@ -35,28 +35,28 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // Separator is written last, as the record's final byte at offset 255.
             using (MemoryStream ms = new MemoryStream())
             {
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
                     // 1.IdHdrEof：ヘッダレコード
-                    TransferDataUtil.StringToSJis(br, this.IdHdrEof, 4);
+                    TransferDataUtil.StringToSJis(writer, this.IdHdrEof, 4);
                     // 2.Filler1：空白を出力
-                    TransferDataUtil.StringToSJis(br, this.Filler1, 2);
+                    TransferDataUtil.StringToSJis(writer, this.Filler1, 2);
                     // 3.VerHdrEof：ヘッダ
-                    TransferDataUtil.StringToSJis(br, this.VerHdrEof, 3);
+                    TransferDataUtil.StringToSJis(writer, this.VerHdrEof, 3);
                     // 4.Filler2：空白を出力
-                    TransferDataUtil.StringToSJis(br, this.Filler2, 11);
+                    TransferDataUtil.StringToSJis(writer, this.Filler2, 11);
                     // 5.Cdao：ＤＡＯグローバル変数宣言時生成文字列
-                    TransferDataUtil.StringToSJis(br, this.Cdao, 5);
+                    TransferDataUtil.StringToSJis(writer, this.Cdao, 5);
                     // 6.Slash：ＤＡＯ太字列見時追加使用文字
-                    TransferDataUtil.StringToSJis(br, this.Slash, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Slash, 1);
                     // 7.CDCpny：会社コード
-                    TransferDataUtil.StringToSJis(br, this.CDCpny, 3);
+                    TransferDataUtil.StringToSJis(writer, this.CDCpny, 3);
                     // 8.Filler3：空白を出力
-                    TransferDataUtil.StringToSJis(br, this.Filler3, 226);
+                    TransferDataUtil.StringToSJis(writer, this.Filler3, 226);
                     // 9.Separator：データ分離記号
-                    TransferDataUtil.StringToSJis(br, this.Separator, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Separator, 1);
                     // The writer is closed so it is flushed before the buffer is copied.
-                    br.Close();
+                    writer.Close();
                     return ms.ToArray();
                 }
             }

@@ -154,9 +154,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// (20)足代
         /// </summary>
         /// <remarks>
-        /// (セ)Fillｔer
+        /// (セ)Filler
         /// </remarks>
-        public string Fillｔer { get; set; }
+        public string Filler { get; set; }
         /// <summary>
         /// (21)セパレータ
         /// </summary>
@@ -206,9 +206,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 TransferDataUtil.StringToSJis(writer, this.CatSerch1, 1);
                 TransferDataUtil.StringToSJis(writer, this.CatSerch2, 1);
                 TransferDataUtil.StringToSJis(writer, this.CatSerch3, 1);
-                // The property name contains a full-width character and must be referenced exactly
-                // as declared.
-                TransferDataUtil.StringToSJis(writer, this.Fillｔer, 211);
+                TransferDataUtil.StringToSJis(writer, this.Filler, 211);
                 TransferDataUtil.StringToSJis(writer, this.Separator, 1);
                 writer.Close();
 

@@ -386,9 +386,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// (53)足代
         /// </summary>
         /// <remarks>
-        /// (セ)Fillｔer
+        /// (セ)Filler
         /// </remarks>
-        public string Fillｔer { get; set; }
+        public string Filler { get; set; }
         /// <summary>
         /// (54)セパレータ
         /// </summary>
@@ -477,7 +477,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 TransferDataUtil.StringToSJis(writer, this.HopeRate4, 3);
                 // The filler of 149 pads the record to 256, so adjust it with any field-width
                 // change.
-                TransferDataUtil.StringToSJis(writer, this.Fillｔer, 149);
+                TransferDataUtil.StringToSJis(writer, this.Filler, 149);
                 TransferDataUtil.StringToSJis(writer, this.Separator, 1);
                 writer.Close();
 

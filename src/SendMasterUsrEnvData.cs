@@ -181,8 +181,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 TransferDataUtil.StringToSJis(writer,ClssUniteWay,1); //名寄せの仕方（事業）
                 TransferDataUtil.StringToSJis(writer,StaffUniteWay,1); //名寄せの仕方（担当者）
                 TransferDataUtil.StringToSJis(writer,RakuichiFlg,1); //日次自動ウインドウ出力有無ﾌﾗｸﾞ
-                // The next seven fields are one byte each; their trailing comments differ from the
-                // property comments but the widths are what count on the wire.
+                // The next seven fields are one byte each.
                 TransferDataUtil.StringToSJis(writer,Fx2CenterSendKnd,1); //資料／送信２文字目トリガ値
                 TransferDataUtil.StringToSJis(writer,Fx2SlipAutoKnd,1); //伝票／自動６文字目トリガ値
                 TransferDataUtil.StringToSJis(writer,Fx2ChecknoIPknd,1); //小切手／ＩＰ３文字目トリガ値

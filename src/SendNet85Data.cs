@@ -151,69 +151,69 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // A width argument is the number of bytes written for that field, not the number
                 // of characters.
-                using (BinaryWriter br = new BinaryWriter(ms))
+                using (BinaryWriter writer = new BinaryWriter(ms))
                 {
                     //1：データ種別（会社)コード
-                    TransferDataUtil.StringToSJis(br, this.CDNet, 6);
+                    TransferDataUtil.StringToSJis(writer, this.CDNet, 6);
                     //2：ＤＡＯグローバル変数宣言時生成文字列
-                    TransferDataUtil.StringToSJis(br, this.Cdao, 5);
+                    TransferDataUtil.StringToSJis(writer, this.Cdao, 5);
                     //3：FILLER1
-                    TransferDataUtil.StringToSJis(br, this.Filler1, 1);
+                    TransferDataUtil.StringToSJis(writer, this.Filler1, 1);
                     //4：伝送層の戻り値
-                    TransferDataUtil.StringToSJis(br, this.NetNo, 1);
+                    TransferDataUtil.StringToSJis(writer, this.NetNo, 1);
                     //5：伝送バージョン
-                    TransferDataUtil.StringToSJis(br, this.VerNet, 1);
+                    TransferDataUtil.StringToSJis(writer, this.VerNet, 1);
                     //6：伝送層ＩＤ
-                    TransferDataUtil.StringToSJis(br, this.CDNetJob, 8);
+                    TransferDataUtil.StringToSJis(writer, this.CDNetJob, 8);
                     //7：ログイン利用者コード
-                    TransferDataUtil.StringToSJis(br, this.CDUser, 8);
+                    TransferDataUtil.StringToSJis(writer, this.CDUser, 8);
                     //8：パスワード
-                    TransferDataUtil.StringToSJis(br, this.Password, 8);
+                    TransferDataUtil.StringToSJis(writer, this.Password, 8);
                     //9：ＤＰＣシステム種別(新会計)
-                    TransferDataUtil.StringToSJis(br, this.CpnySystem, 1);
+                    TransferDataUtil.StringToSJis(writer, this.CpnySystem, 1);
                     //10：会社コード
-                    TransferDataUtil.StringToSJis(br, this.CDCpny, 3);
+                    TransferDataUtil.StringToSJis(writer, this.CDCpny, 3);
                     //11：処理年月
-                    TransferDataUtil.StringToSJis(br, this.YMTrans, 6);
+                    TransferDataUtil.StringToSJis(writer, this.YMTrans, 6);
                     //12：レコード件数
-                    TransferDataUtil.Int32ToUZone(br, this.CntRec, 4);
+                    TransferDataUtil.Int32ToUZone(writer, this.CntRec, 4);
                     //13：TKC標準運用規定(ネット標準運用規定)
-                    TransferDataUtil.StringToSJis(br, this.CDNetSELROTECStdType, 2);
+                    TransferDataUtil.StringToSJis(writer, this.CDNetSELROTECStdType, 2);
                     //14：クライアントバージョン
-                    TransferDataUtil.StringToSJis(br, this.VerNetPC, 3);
+                    TransferDataUtil.StringToSJis(writer, this.VerNetPC, 3);
                     //15：データ継続フラグ
-                    TransferDataUtil.StringToSJis(br, this.IsExistNew, 1);
+                    TransferDataUtil.StringToSJis(writer, this.IsExistNew, 1);
                     //16：FILLER2
-                    TransferDataUtil.StringToSJis(br, this.Filler2, 5);
+                    TransferDataUtil.StringToSJis(writer, this.Filler2, 5);
                     //17：マスタ更新フラグ(旧仕訳上書モード)
-                    TransferDataUtil.StringToSJis(br, this.IsModifyMaster, 1);
+                    TransferDataUtil.StringToSJis(writer, this.IsModifyMaster, 1);
                     //18：FILLER3
-                    TransferDataUtil.StringToSJis(br, this.Filler3, 4);
+                    TransferDataUtil.StringToSJis(writer, this.Filler3, 4);
                     //19：当日日付
-                    TransferDataUtil.Int32ToUZone(br, this.YmdToday, 8);
+                    TransferDataUtil.Int32ToUZone(writer, this.YmdToday, 8);
                     //20：最終仕訳登録件数
-                    TransferDataUtil.Int32ToUZone(br, this.CntYmdLastTrans, 2);
+                    TransferDataUtil.Int32ToUZone(writer, this.CntYmdLastTrans, 2);
                     //21：クライアントOSの種別
-                    TransferDataUtil.StringToSJis(br, this.NetPC, 2);
+                    TransferDataUtil.StringToSJis(writer, this.NetPC, 2);
                     //22：ＤＰＣ処理集団コード
-                    TransferDataUtil.StringToSJis(br, this.CDUnion, 3);
+                    TransferDataUtil.StringToSJis(writer, this.CDUnion, 3);
                     //23：仕訳伝送年月日
-                    TransferDataUtil.Int32ToUZone(br, this.YmdETrans, 8);
+                    TransferDataUtil.Int32ToUZone(writer, this.YmdETrans, 8);
                     //24：仕訳伝送情報区分
-                    TransferDataUtil.StringToSJis(br, this.TransCat, 1);
+                    TransferDataUtil.StringToSJis(writer, this.TransCat, 1);
                     //25：仕訳伝送集計済区分
-                    TransferDataUtil.StringToSJis(br, this.IsTransSettled, 1);
+                    TransferDataUtil.StringToSJis(writer, this.IsTransSettled, 1);
                     //26：パソコンで使用する会社名（１６文字）
-                    TransferDataUtil.StringToSJis8140(br, this.NMCpny16, 32);
+                    TransferDataUtil.StringToSJis8140(writer, this.NMCpny16, 32);
                     //27：取引先科目取引関連区分
-                    TransferDataUtil.StringToSJis(br, this.TransArtCat, 1);
+                    TransferDataUtil.StringToSJis(writer, this.TransArtCat, 1);
                     //28：会社名（漢字３０文字）を日本語文字に変換したもの
-                    TransferDataUtil.StringToSJis8140(br, this.NMCpny, 60);
+                    TransferDataUtil.StringToSJis8140(writer, this.NMCpny, 60);
                     //29：FILLER4
-                    TransferDataUtil.StringToSJis(br, this.Filler4, 70);
+                    TransferDataUtil.StringToSJis(writer, this.Filler4, 70);
                     // Closing the writer flushes it into the stream. MemoryStream.ToArray still
                     // returns the contents after the stream is closed.
-                    br.Close();
+                    writer.Close();
                     return ms.ToArray();
                 }
             }
