@@ -83,8 +83,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     fs.Seek(2, SeekOrigin.Begin);
 
 					SendMasterNet942Data net942Data = new SendMasterNet942Data();
-					byte[] readBytes = new byte[256];
-					readBytes = bReader.ReadBytes((int)readBytes.Length);
+					byte[] readBytes = new byte[TransferData.AreaSize];
+					readBytes = bReader.ReadBytes(readBytes.Length);
 					net942Data.ReadByteArray(readBytes);
 
 				    // 格納

@@ -96,36 +96,36 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     // The header starts at byte 2 and fits in at most 256 bytes. On a shorter file
                     // ReadBytes returns fewer bytes.
                     fs.Seek(2L, System.IO.SeekOrigin.Begin);
-                    SendNet85Data sendOut = new SendNet85Data();
-                    byte[] buf = new byte[256];
+                    SendNet85Data net85Data = new SendNet85Data();
+                    byte[] buf = new byte[TransferData.AreaSize];
                     buf = br.ReadBytes(buf.Length);
-                    sendOut.ReadByteArray(buf);
+                    net85Data.ReadByteArray(buf);
                     this._transferDataFilePath = transferDataFilePath;
-                    this._cdao = sendOut.Cdao;
-                    this._cdCpny = sendOut.CDCpny;
-                    this._nmCpny = sendOut.NMCpny;
-                    this._ymTrans = sendOut.YMTrans;
-                    this._catTrans = sendOut.TransCat;
+                    this._cdao = net85Data.Cdao;
+                    this._cdCpny = net85Data.CDCpny;
+                    this._nmCpny = net85Data.NMCpny;
+                    this._ymTrans = net85Data.YMTrans;
+                    this._catTrans = net85Data.TransCat;
                     // An empty TransCat means mid-period data, "1" means additional entries, and
                     // "2" means period-end correction. Any other value gives an empty string.
-                    if (string.IsNullOrEmpty(sendOut.TransCat))
+                    if (string.IsNullOrEmpty(net85Data.TransCat))
                     {
                         this._catTransString = "期中データ";
                     }
                     else
                     {
-                        if (sendOut.TransCat == "1")
+                        if (net85Data.TransCat == "1")
                         {
                             this._catTransString = "追加計上データ";
                         }
                         else
                         {
-                            this._catTransString = ((sendOut.TransCat == "2") ? "期末修正データ" : string.Empty);
+                            this._catTransString = ((net85Data.TransCat == "2") ? "期末修正データ" : string.Empty);
                         }
                     }
                     // The data counts as settled when the header field is empty, so a non-empty
                     // value means it has not yet been transmitted.
-                    this._isTransSettled = string.IsNullOrEmpty(sendOut.IsTransSettled);
+                    this._isTransSettled = string.IsNullOrEmpty(net85Data.IsTransSettled);
                 }
             }
 		}

@@ -52,10 +52,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
             DriveInfo drvInfo = new DriveInfo(driveLetter);
             if (!drvInfo.IsReady)
             {
-                String mesage = string.Format("装置{0}の準備ができていません\r\n確認してください",driveLetter);
+                String message = string.Format("装置{0}の準備ができていません\r\n確認してください",driveLetter);
 
                 // Button1 is Retry; any other answer ends the loop with false.
-                result = (CustomMessageBox.ShowWarning(owner, mesage,
+                result = (CustomMessageBox.ShowWarning(owner, message,
                     ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Button1);
 
                 if(result) result = IsReadyDrive(owner,driveLetter);
@@ -72,10 +72,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
             bool result = true;
             if (!SSDrive.IsWriteOK(driveLetter))
             {
-                String mesage = string.Format("{0}{1}\r\n{2}",
+                String message = string.Format("{0}{1}\r\n{2}",
                     driveLetter, "に書き込みが出来ません", "書き込み可の状態にしてください");
 
-                result = (CustomMessageBox.ShowWarning(owner, mesage,
+                result = (CustomMessageBox.ShowWarning(owner, message,
                     ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Button1);
 
                 if (result) result = IsWriteOkDrive(owner, driveLetter);
@@ -96,8 +96,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             // already end with a separator or the folder name must begin with one; the subfolder
             // is the office code followed by the company code.
             String parentDirectoryPath = Path.Combine(string.Format(@"{0}{1}", driveLetter, _nmMasterDataFolder), string.Format("{0}{1}",_cdAo,_cdCpny));
-            String masterDataDirectoryPath = Path.Combine(parentDirectoryPath, "MASTER01");
-            return masterDataDirectoryPath;
+            return Path.Combine(parentDirectoryPath, "MASTER01");
         }
         /// <summary>
         /// 伝送ファイルが、既に存在するか否か
@@ -152,8 +151,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // AvailableFreeSpace respects per-user quotas, so it can be lower than the drive's
                 // total free space.
-                ulong freeByteSize = (ulong)drvInfo.AvailableFreeSpace;
-                return freeByteSize;
+                return (ulong)drvInfo.AvailableFreeSpace;
             }
             catch (IOException ex)
             {
@@ -175,10 +173,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
             string masterDataFilePath = Path.Combine(GetMasterDataDirectoryPath(driveLetter), nmMasterDataFile);
 
             // Only the first character is used to decide whether this is the online storage drive.
-            char depoDrvChar = driveLetter[0];
+            char driveChar = driveLetter[0];
 
             //デポドライブの場合
-            if (DepotDriveMapUtility.IsDepotDrive(depoDrvChar))
+            if (DepotDriveMapUtility.IsDepotDrive(driveChar))
             {
                 const int DEPOT_MESSAGE_MAX_LEN = 1024 + 4;
                 StringBuilder errMsg = new StringBuilder(DEPOT_MESSAGE_MAX_LEN);

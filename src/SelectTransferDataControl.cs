@@ -42,14 +42,14 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		public static bool IsReadyDrive(IWin32Window owner, string driveLetter)
 		{
-			bool flag = true;
+			bool isReady = true;
 			System.IO.DriveInfo driveInfo = new System.IO.DriveInfo(driveLetter);
 			if (!driveInfo.IsReady)
 			{
-				string str = string.Format("装置{0}の準備ができていません\r\n確認してください", driveLetter);
-				flag = (CustomMessageBox.ShowWarning(owner, str, ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Retry && SelectTransferDataControl.IsReadyDrive(owner, driveLetter));
+				string message = string.Format("装置{0}の準備ができていません\r\n確認してください", driveLetter);
+				isReady = (CustomMessageBox.ShowWarning(owner, message, ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Retry && SelectTransferDataControl.IsReadyDrive(owner, driveLetter));
 			}
-			return flag;
+			return isReady;
 		}
 
 		/// <summary>
@@ -57,13 +57,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		public static bool IsWriteOkDrive(IWin32Window owner, string driveLetter)
 		{
-			bool flag = true;
+			bool isWriteOk = true;
 			if (!SSDrive.IsWriteOK(driveLetter))
 			{
-				string str = string.Format("{0}{1}\r\n{2}", driveLetter, "に書き込みが出来ません", "書き込み可の状態にしてください");
-				flag = (CustomMessageBox.ShowWarning(owner, str, ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Retry && SelectTransferDataControl.IsWriteOkDrive(owner, driveLetter));
+				string message = string.Format("{0}{1}\r\n{2}", driveLetter, "に書き込みが出来ません", "書き込み可の状態にしてください");
+				isWriteOk = (CustomMessageBox.ShowWarning(owner, message, ACMessageDialogButtons.RetryCancel, ACMessageDialogButtons.Retry) == ACMessageDialogResult.Retry && SelectTransferDataControl.IsWriteOkDrive(owner, driveLetter));
 			}
-			return flag;
+			return isWriteOk;
 		}
 
 		/// <summary>
@@ -76,17 +76,17 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		{
 			if (DepotDriveMapUtility.IsDepotDrive(driveLetter[0]))
 			{
-				string str = System.IO.Path.Combine(this._nmTransDataFolder, string.Format("{0}{1}", this._cdAo, this._cdCpny));
-				return System.IO.Path.Combine(str, string.Format("{0}{1}", this._ymProc, (this._cntProcTrans).ToString("00")));
+				string depotCompanyDirectoryPath = System.IO.Path.Combine(this._nmTransDataFolder, string.Format("{0}{1}", this._cdAo, this._cdCpny));
+				return System.IO.Path.Combine(depotCompanyDirectoryPath, string.Format("{0}{1}", this._ymProc, (this._cntProcTrans).ToString("00")));
 			}
 			if (SSDrive.IsFloppy(driveLetter))
 			{
-				return string.Format("{0}", driveLetter);
+				return driveLetter;
 			}
 			// The drive letter and folder name are joined by plain concatenation, not
 			// Path.Combine, so _nmTransDataFolder must supply its own separator.
-			string str2 = System.IO.Path.Combine(string.Format("{0}{1}", driveLetter, this._nmTransDataFolder), string.Format("{0}{1}", this._cdAo, this._cdCpny));
-			return System.IO.Path.Combine(str2, string.Format("{0}{1}", this._ymProc, (this._cntProcTrans).ToString("00")));
+			string companyDirectoryPath = System.IO.Path.Combine(string.Format("{0}{1}", driveLetter, this._nmTransDataFolder), string.Format("{0}{1}", this._cdAo, this._cdCpny));
+			return System.IO.Path.Combine(companyDirectoryPath, string.Format("{0}{1}", this._ymProc, (this._cntProcTrans).ToString("00")));
 		}
 
 		public bool IsExistTransferDataFile(string filePath)
@@ -99,17 +99,17 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// Returns true only when the existing data is already settled and the user answers Yes.
 		/// Unsettled data is never overwritten; the user only sees a warning.
 		/// </summary>
-		public bool IsREWriteableTransferData(DriveTransferData driveData)
+		public bool IsRewriteableTransferData(DriveTransferData driveData)
 		{
 			string ymd = CommonUtility.GetCloseYmd(decimal.Parse(driveData.YMTrans));
-			string str = string.Format(CommonResourceManager.WordDisplayMonth4, new SSDate(ymd).FormatWareki(9, false));
+			string displayMonth = string.Format(CommonResourceManager.WordDisplayMonth4, new SSDate(ymd).FormatWareki(9, false));
 			if (driveData.IsTransSettled)
 			{
-				string str2 = string.Format("このディスクには既に以下の伝送データが存在しています。{3}{3}分類コード : {0}/{1}{3}データ年月 : {2}{3}{3}データを上書きしますか？", driveData.Cdao, driveData.CDCpny, str, "\r\n");
-				return CustomMessageBox.ShowConfirmation(this._owner, str2, ACMessageDialogButtons.YesNo, ACMessageDialogButtons.Yes) == ACMessageDialogResult.Yes;
+				string confirmMessage = string.Format("このディスクには既に以下の伝送データが存在しています。{3}{3}分類コード : {0}/{1}{3}データ年月 : {2}{3}{3}データを上書きしますか？", driveData.Cdao, driveData.CDCpny, displayMonth, "\r\n");
+				return CustomMessageBox.ShowConfirmation(this._owner, confirmMessage, ACMessageDialogButtons.YesNo, ACMessageDialogButtons.Yes) == ACMessageDialogResult.Yes;
 			}
-			string text = string.Format("このディスクには既に以下の伝送データが存在しています。{3}{3}分類コード : {0}/{1}{3}データ年月 : {2}{3}{3}当データはまだ伝送処理されていません。", driveData.Cdao, driveData.CDCpny, str, "\r\n");
-			CustomMessageBox.ShowWarning(this._owner, text, ACMessageDialogButtons.OK, ACMessageDialogButtons.OK);
+			string warningMessage = string.Format("このディスクには既に以下の伝送データが存在しています。{3}{3}分類コード : {0}/{1}{3}データ年月 : {2}{3}{3}当データはまだ伝送処理されていません。", driveData.Cdao, driveData.CDCpny, displayMonth, "\r\n");
+			CustomMessageBox.ShowWarning(this._owner, warningMessage, ACMessageDialogButtons.OK, ACMessageDialogButtons.OK);
 			return false;
 		}
 
@@ -129,12 +129,12 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		public int NeedFDCount(string filePath)
 		{
-			decimal d = (decimal)this.GetFileSize(filePath) / 1400000m;
-			if (d < 1)
+			decimal diskCount = this.GetFileSize(filePath) / 1400000m;
+			if (diskCount < 1)
 			{
 				return 1;
 			}
-			return (int)SSMath.Ceil(d, 0);
+			return (int)SSMath.Ceil(diskCount, 0);
 		}
 
 		/// <summary>
@@ -179,41 +179,41 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		public CopyTransferDataFileResultType CopyTransferDataFile(string driveLetter, string nmTransferDataFile, string tmpDirectoryPath, bool isFileCheck, System.Windows.Forms.Form form)
 		{
-			string str = System.IO.Path.Combine(this.GetTransferDataDirectoryPath(driveLetter), nmTransferDataFile);
-			char c = driveLetter[0];
-			if (!DepotDriveMapUtility.IsDepotDrive(c) && this.IsExistTransferDataFile(str))
+			string transferDataFilePath = System.IO.Path.Combine(this.GetTransferDataDirectoryPath(driveLetter), nmTransferDataFile);
+			char driveChar = driveLetter[0];
+			if (!DepotDriveMapUtility.IsDepotDrive(driveChar) && this.IsExistTransferDataFile(transferDataFilePath))
 			{
-				DriveTransferData driveData = new DriveTransferData(str);
-				if (!this.IsREWriteableTransferData(driveData))
+				DriveTransferData driveData = new DriveTransferData(transferDataFilePath);
+				if (!this.IsRewriteableTransferData(driveData))
 				{
 					return CopyTransferDataFileResultType.RewriteableError;
 				}
 			}
 			if (SSDrive.IsFloppy(driveLetter))
 			{
-				int num = this.NeedFDCount(System.IO.Path.Combine(tmpDirectoryPath, nmTransferDataFile));
-				string text = string.Format("伝送データを複写するために必要なＦＤの枚数はおよそ{0}枚です。{1}{1}ＦＤのラベルを用意し、NO.01，NO.02…と番号を記入しておいてください。", num, "\r\n");
-				if (CustomMessageBox.ShowInformation(this._owner, text, ACMessageDialogButtons.OKCancel, ACMessageDialogButtons.OK) == ACMessageDialogResult.OK)
+				int fdCount = this.NeedFDCount(System.IO.Path.Combine(tmpDirectoryPath, nmTransferDataFile));
+				string fdCountMessage = string.Format("伝送データを複写するために必要なＦＤの枚数はおよそ{0}枚です。{1}{1}ＦＤのラベルを用意し、NO.01，NO.02…と番号を記入しておいてください。", fdCount, "\r\n");
+				if (CustomMessageBox.ShowInformation(this._owner, fdCountMessage, ACMessageDialogButtons.OKCancel, ACMessageDialogButtons.OK) == ACMessageDialogResult.OK)
 				{
 					// The message setup must run before BcpyBackupEx, since the backup dialog uses
 					// these texts. In them, "##" is where the disk number goes.
 					Vbfile32.BcpySetMsgInit('B');
 					Vbfile32.BcpySetMsgTitle(form.Text);
-					string str2 = string.Format("伝送データを複写するＦＤ NO.## をＦＤ装置に挿入してください。{0}【注意】セットしたＦＤに現在保存されているファイルがある場合は、{0}すべて削除されます。", "\r\n");
-					Vbfile32.BcpySetMsgFdset(str2);
-                    int num2 = Vbfile32.BcpyBackupEx(form, System.IO.Path.Combine(tmpDirectoryPath, nmTransferDataFile), driveLetter, 1);
+					string fdSetMessage = string.Format("伝送データを複写するＦＤ NO.## をＦＤ装置に挿入してください。{0}【注意】セットしたＦＤに現在保存されているファイルがある場合は、{0}すべて削除されます。", "\r\n");
+					Vbfile32.BcpySetMsgFdset(fdSetMessage);
+                    int backupResult = Vbfile32.BcpyBackupEx(form, System.IO.Path.Combine(tmpDirectoryPath, nmTransferDataFile), driveLetter, 1);
 					// Backup and restore return 0 for success, 1 for a user cancel, and any other
 					// value for an error.
-					if (num2 == 1)
+					if (backupResult == 1)
 					{
 						return CopyTransferDataFileResultType.OperationCancel;
 					}
-					if (num2 == 0)
+					if (backupResult == 0)
 					{
 						if (isFileCheck)
 						{
-							string text2 = string.Format("伝送データが複写先装置に正常に書き込まれたか否かチェックします。{0}{0}書き込み後のファイルチェックは、ＦＤに複写されたデータを読み込んだ後{0}にチェックを行います。このまま処理を続行しますか？", "\r\n");
-							if (CustomMessageBox.ShowInformation(this._owner, text2, ACMessageDialogButtons.YesNo, ACMessageDialogButtons.Yes) == ACMessageDialogResult.Yes)
+							string fileCheckMessage = string.Format("伝送データが複写先装置に正常に書き込まれたか否かチェックします。{0}{0}書き込み後のファイルチェックは、ＦＤに複写されたデータを読み込んだ後{0}にチェックを行います。このまま処理を続行しますか？", "\r\n");
+							if (CustomMessageBox.ShowInformation(this._owner, fileCheckMessage, ACMessageDialogButtons.YesNo, ACMessageDialogButtons.Yes) == ACMessageDialogResult.Yes)
 							{
 								try
 								{
@@ -221,14 +221,14 @@ namespace SELROTEC.ACSystem.Fxn.Client
 									// folder, and that folder is compared with the source. The
 									// finally block removes the folder on every exit.
 									this._bcpyTempDirPath = this.GetFxnTempFolderPath();
-									string str3 = string.Format("今回複写した伝送データのファイルをチェックします。{0}伝送データＦＤ ##枚目をセットしてください。", "\r\n");
-									Vbfile32.BcpySetMsgFdset(str3);
-                                    int num3 = Vbfile32.BcpyRestoreEx(form, System.IO.Path.Combine(driveLetter, nmTransferDataFile), this._bcpyTempDirPath, 1);
-									if (num3 == 1)
+									string restoreFdSetMessage = string.Format("今回複写した伝送データのファイルをチェックします。{0}伝送データＦＤ ##枚目をセットしてください。", "\r\n");
+									Vbfile32.BcpySetMsgFdset(restoreFdSetMessage);
+                                    int restoreResult = Vbfile32.BcpyRestoreEx(form, System.IO.Path.Combine(driveLetter, nmTransferDataFile), this._bcpyTempDirPath, 1);
+									if (restoreResult == 1)
 									{
 										return CopyTransferDataFileResultType.OperationCancel;
 									}
-									if (num3 != 0)
+									if (restoreResult != 0)
 									{
 										return CopyTransferDataFileResultType.BcpyError;
 									}
@@ -250,7 +250,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 					}
 					else
 					{
-						if (num2 != 0)
+						if (backupResult != 0)
 						{
 							return CopyTransferDataFileResultType.BcpyError;
 						}
@@ -260,36 +260,36 @@ namespace SELROTEC.ACSystem.Fxn.Client
 			}
 			else
 			{
-				if (DepotDriveMapUtility.IsDepotDrive(c))
+				if (DepotDriveMapUtility.IsDepotDrive(driveChar))
 				{
 					// A 1028-character buffer that receives the depot error text.
 					int errorLength = 1028;
 					System.Text.StringBuilder storeError = new System.Text.StringBuilder(errorLength);
 					int errorCode = 0;
 					bool isExist = false;
-					string text3 = string.Empty;
-					string text4 = this.GetTransferDataDirectoryPath(driveLetter);
+					string tempFolderPath = string.Empty;
+					string depotDirectoryPath = this.GetTransferDataDirectoryPath(driveLetter);
 					// When the file already exists in the depot, all files under the target path
 					// are downloaded into a temp folder, so the header can be read and the
 					// overwrite prompt shown.
-					if (OnlineDepotUtility.FileColExists(System.IO.Path.Combine(text4, nmTransferDataFile), ref isExist, ref errorCode, storeError))
+					if (OnlineDepotUtility.FileColExists(System.IO.Path.Combine(depotDirectoryPath, nmTransferDataFile), ref isExist, ref errorCode, storeError))
 					{
 						if (isExist)
 						{
 							try
 							{
-								text3 = this.GetFxnTempFolderPath();
-								ArrayList arrayList = new ArrayList();
-								if (!OnlineDepotUtility.GetFileList(arrayList, ref errorCode, storeError))
+								tempFolderPath = this.GetFxnTempFolderPath();
+								ArrayList files = new ArrayList();
+								if (!OnlineDepotUtility.GetFileList(files, ref errorCode, storeError))
 								{
 									CustomMessageBox.ShowError(this._owner, storeError.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 									return CopyTransferDataFileResultType.DepoRefError;
 								}
-								foreach (string text5 in arrayList)
+								foreach (string depotFilePath in files)
 								{
-									// The match is by prefix, so other paths that start with text4
-									// also get downloaded.
-									if (text5.StartsWith(text4, StringComparison.CurrentCultureIgnoreCase) && !OnlineDepotUtility.GetFile(System.IO.Path.Combine(text3, text5), text5, ref errorCode, storeError))
+									// The match is by prefix, so other paths that start with
+									// depotDirectoryPath also get downloaded.
+									if (depotFilePath.StartsWith(depotDirectoryPath, StringComparison.CurrentCultureIgnoreCase) && !OnlineDepotUtility.GetFile(System.IO.Path.Combine(tempFolderPath, depotFilePath), depotFilePath, ref errorCode, storeError))
 									{
 										CustomMessageBox.ShowError(this._owner, storeError.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 										return CopyTransferDataFileResultType.DepoRefError;
@@ -297,9 +297,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
 								}
 								// Depot paths are relative, so they are combined under the temp
 								// root to mirror the depot layout.
-								string driveLetter2 = System.IO.Path.Combine(text3, text4);
-								DriveTransferData driveData2 = new DriveTransferData(System.IO.Path.Combine(driveLetter2, nmTransferDataFile));
-								if (!this.IsREWriteableTransferData(driveData2))
+								string downloadedDirectoryPath = System.IO.Path.Combine(tempFolderPath, depotDirectoryPath);
+								DriveTransferData depotDriveData = new DriveTransferData(System.IO.Path.Combine(downloadedDirectoryPath, nmTransferDataFile));
+								if (!this.IsRewriteableTransferData(depotDriveData))
 								{
 									// A refusal to overwrite is reported as DepoRefError, not as
 									// RewriteableError.
@@ -308,7 +308,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 							}
 							finally
 							{
-								this.DeleteTempFolder(text3);
+								this.DeleteTempFolder(tempFolderPath);
 							}
 						}
 					}
@@ -317,18 +317,18 @@ namespace SELROTEC.ACSystem.Fxn.Client
 						CustomMessageBox.ShowError(this._owner, storeError.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 						return CopyTransferDataFileResultType.DepoRefError;
 					}
-					CopyTransferDataFileResultType copyTransferDataFileResultType = this.CopyTransDataAndMasBalanceDataDepo(storeError, tmpDirectoryPath, text4);
-					if (copyTransferDataFileResultType != CopyTransferDataFileResultType.CopyOk)
+					CopyTransferDataFileResultType copyResult = this.CopyTransDataAndMasBalanceDataDepo(storeError, tmpDirectoryPath, depotDirectoryPath);
+					if (copyResult != CopyTransferDataFileResultType.CopyOk)
 					{
-						return copyTransferDataFileResultType;
+						return copyResult;
 					}
 				}
 				else
 				{
-					CopyTransferDataFileResultType copyTransferDataFileResultType2 = this.CopyTransDataAndMasBalanceData(driveLetter, tmpDirectoryPath, this.MakeTransferDataDirectory(this.GetTransferDataDirectoryPath(driveLetter)));
-					if (copyTransferDataFileResultType2 != CopyTransferDataFileResultType.CopyOk)
+					CopyTransferDataFileResultType copyResult = this.CopyTransDataAndMasBalanceData(driveLetter, tmpDirectoryPath, this.MakeTransferDataDirectory(this.GetTransferDataDirectoryPath(driveLetter)));
+					if (copyResult != CopyTransferDataFileResultType.CopyOk)
 					{
-						return copyTransferDataFileResultType2;
+						return copyResult;
 					}
 				}
 				// Depot paths have no drive prefix, so this hash check reads the relative path as
@@ -371,10 +371,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		private string GetFxnTempFolderPath()
 		{
-			string text = string.Empty;
-			text = System.IO.Path.Combine(CommonUtility.GetFxnTempFolder(), System.Guid.NewGuid().ToString());
-            System.IO.Directory.CreateDirectory(text);
-            return text;
+			string tempFolderPath = System.IO.Path.Combine(CommonUtility.GetFxnTempFolder(), System.Guid.NewGuid().ToString());
+            System.IO.Directory.CreateDirectory(tempFolderPath);
+            return tempFolderPath;
 		}
 
 		private void DeleteTempFolder(string tempPath)
@@ -426,14 +425,14 @@ namespace SELROTEC.ACSystem.Fxn.Client
 						fileInfo.Delete();
 					}
 				}
-				foreach (System.IO.FileInfo fileInfo2 in fileInfosTrans)
+				foreach (System.IO.FileInfo fileInfo in fileInfosTrans)
 				{
-					if (string.Compare(fileInfo2.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0)
+					if (string.Compare(fileInfo.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0)
 					{
-                        System.IO.FileAttributes attr = fileInfo2.Attributes;
+                        System.IO.FileAttributes attr = fileInfo.Attributes;
                         attr &= ~System.IO.FileAttributes.ReadOnly;
-                        fileInfo2.Attributes = attr;
-						fileInfo2.Delete();
+                        fileInfo.Attributes = attr;
+						fileInfo.Delete();
 					}
 				}
                 // The copy goes to a path rebuilt from driveLetter, not to transDataDirectoryPath.
@@ -459,45 +458,45 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		private CopyTransferDataFileResultType CopyTransDataAndMasBalanceDataDepo(System.Text.StringBuilder errorMsg, string tmpDirectoryPath, string depoCopyFolderPath)
 		{
-			int num = 0;
+			int errorCode = 0;
 
             System.IO.DirectoryInfo tmpDirInfo = new System.IO.DirectoryInfo(tmpDirectoryPath);
             System.IO.FileInfo[] fileInfos = tmpDirInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
             ArrayList files = new ArrayList();
-			if (!OnlineDepotUtility.GetFileList(files, ref num, errorMsg))
+			if (!OnlineDepotUtility.GetFileList(files, ref errorCode, errorMsg))
 			{
 				return CopyTransferDataFileResultType.DepoRefError;
 			}
             System.IO.FileInfo fileInfo;
-			foreach (string text in files)
+			foreach (string depotFilePath in files)
 			{
-				if (text.StartsWith(depoCopyFolderPath, StringComparison.CurrentCultureIgnoreCase))
+				if (depotFilePath.StartsWith(depoCopyFolderPath, StringComparison.CurrentCultureIgnoreCase))
 				{
-					fileInfo = new System.IO.FileInfo(text);
-					if (string.Compare(fileInfo.Name, this.GetKmSetLzhName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(depoCopyFolderPath, fileInfo.Name), ref num, errorMsg))
+					fileInfo = new System.IO.FileInfo(depotFilePath);
+					if (string.Compare(fileInfo.Name, this.GetKmSetLzhName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(depoCopyFolderPath, fileInfo.Name), ref errorCode, errorMsg))
 					{
-						CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(num));
+						CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 						return CopyTransferDataFileResultType.DepoRefError;
 					}
 				}
 			}
-			foreach (string text2 in files)
+			foreach (string depotFilePath in files)
 			{
-				if (text2.StartsWith(depoCopyFolderPath, StringComparison.CurrentCultureIgnoreCase))
+				if (depotFilePath.StartsWith(depoCopyFolderPath, StringComparison.CurrentCultureIgnoreCase))
 				{
-					fileInfo = new System.IO.FileInfo(text2);
-					if (string.Compare(fileInfo.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(depoCopyFolderPath, fileInfo.Name), ref num, errorMsg))
+					fileInfo = new System.IO.FileInfo(depotFilePath);
+					if (string.Compare(fileInfo.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(depoCopyFolderPath, fileInfo.Name), ref errorCode, errorMsg))
 					{
-						CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(num));
+						CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 						return CopyTransferDataFileResultType.DepoRefError;
 					}
 				}
 			}
-			foreach (System.IO.FileInfo fileInfo2 in fileInfos)
+			foreach (System.IO.FileInfo tmpFileInfo in fileInfos)
 			{
-				if (!OnlineDepotUtility.PutFile(fileInfo2.FullName, System.IO.Path.Combine(depoCopyFolderPath, fileInfo2.Name), ref num, errorMsg))
+				if (!OnlineDepotUtility.PutFile(tmpFileInfo.FullName, System.IO.Path.Combine(depoCopyFolderPath, tmpFileInfo.Name), ref errorCode, errorMsg))
 				{
-					CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(num));
+					CustomMessageBox.ShowError(this._owner, errorMsg.ToString(), ACMessageDialogButtons.OK, ACMessageDialogButtons.OK, OnlineDepotUtility.GetErrorCode(errorCode));
 					return CopyTransferDataFileResultType.DepoRefError;
 				}
 			}
@@ -510,48 +509,47 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// </summary>
 		public DepotReturnData DepoCopyMasBalanceDataFile(string driveLetter, string tmpDirectoryPath)
 		{
-			int length = 1028;
+			int errorLength = 1028;
 
-            System.Text.StringBuilder stdErr = new System.Text.StringBuilder(length);
+            System.Text.StringBuilder storeError = new System.Text.StringBuilder(errorLength);
 			int errorCode = 0;
 			string transferDataDirectoryPath = this.GetTransferDataDirectoryPath(driveLetter);
-			string transferDataDirectoryPath2 = this.GetTransferDataDirectoryPath(driveLetter);
 
             System.IO.DirectoryInfo tmpDirInfo = new System.IO.DirectoryInfo(tmpDirectoryPath);
             System.IO.FileInfo[] fileInfosTmp = tmpDirInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
             ArrayList files = new ArrayList();
-			if (!OnlineDepotUtility.GetFileList(files, ref errorCode, stdErr))
+			if (!OnlineDepotUtility.GetFileList(files, ref errorCode, storeError))
 			{
-				return new DepotReturnData(false, new ErrorInfo(stdErr.ToString(), errorCode));
+				return new DepotReturnData(false, new ErrorInfo(storeError.ToString(), errorCode));
 			}
             System.IO.FileInfo fileInfo;
-            foreach (string text in files)
+            foreach (string depotFilePath in files)
 			{
-				if (text.StartsWith(transferDataDirectoryPath2, StringComparison.CurrentCultureIgnoreCase))
+				if (depotFilePath.StartsWith(transferDataDirectoryPath, StringComparison.CurrentCultureIgnoreCase))
 				{
-					fileInfo = new System.IO.FileInfo(text);
-					if (string.Compare(fileInfo.Name, this.GetKmSetLzhName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(transferDataDirectoryPath2, fileInfo.Name), ref errorCode, stdErr))
+					fileInfo = new System.IO.FileInfo(depotFilePath);
+					if (string.Compare(fileInfo.Name, this.GetKmSetLzhName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(transferDataDirectoryPath, fileInfo.Name), ref errorCode, storeError))
 					{
-						return new DepotReturnData(false, new ErrorInfo(stdErr.ToString(), errorCode));
+						return new DepotReturnData(false, new ErrorInfo(storeError.ToString(), errorCode));
 					}
 				}
 			}
-			foreach (string text2 in files)
+			foreach (string depotFilePath in files)
 			{
-				if (text2.StartsWith(transferDataDirectoryPath2, StringComparison.CurrentCultureIgnoreCase))
+				if (depotFilePath.StartsWith(transferDataDirectoryPath, StringComparison.CurrentCultureIgnoreCase))
 				{
-					fileInfo = new System.IO.FileInfo(text2);
-					if (string.Compare(fileInfo.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(transferDataDirectoryPath2, fileInfo.Name), ref errorCode, stdErr))
+					fileInfo = new System.IO.FileInfo(depotFilePath);
+					if (string.Compare(fileInfo.Name, this.GetKmSetZipName(), StringComparison.CurrentCultureIgnoreCase) == 0 && !OnlineDepotUtility.DelFile(System.IO.Path.Combine(transferDataDirectoryPath, fileInfo.Name), ref errorCode, storeError))
 					{
-						return new DepotReturnData(false, new ErrorInfo(stdErr.ToString(), errorCode));
+						return new DepotReturnData(false, new ErrorInfo(storeError.ToString(), errorCode));
 					}
 				}
 			}
-			foreach (System.IO.FileInfo fileInfo2 in fileInfosTmp)
+			foreach (System.IO.FileInfo tmpFileInfo in fileInfosTmp)
 			{
-				if (!OnlineDepotUtility.PutFile(fileInfo2.FullName, System.IO.Path.Combine(transferDataDirectoryPath, fileInfo2.Name), ref errorCode, stdErr))
+				if (!OnlineDepotUtility.PutFile(tmpFileInfo.FullName, System.IO.Path.Combine(transferDataDirectoryPath, tmpFileInfo.Name), ref errorCode, storeError))
 				{
-					return new DepotReturnData(false, new ErrorInfo(stdErr.ToString(), errorCode));
+					return new DepotReturnData(false, new ErrorInfo(storeError.ToString(), errorCode));
 				}
 			}
 			return new DepotReturnData(true);
@@ -565,10 +563,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
 			System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(directoryPath);
 			if (!directoryInfo.Exists)
 			{
-				System.IO.DirectoryInfo directoryInfo2 = System.IO.Directory.CreateDirectory(directoryPath);
+				System.IO.DirectoryInfo createdDirectoryInfo = System.IO.Directory.CreateDirectory(directoryPath);
 				if (!OnlineDepotUtility.IsConnectingOnlineDepot() || (OnlineDepotUtility.IsConnectingOnlineDepot() && OnlineDepotUtility.GetDriveLetter() != directoryPath[0]))
 				{
-					SelectTransferDataControl.AddDirectorySecurity(directoryInfo2.FullName, "USERS", FileSystemRights.Modify, AccessControlType.Allow);
+					SelectTransferDataControl.AddDirectorySecurity(createdDirectoryInfo.FullName, "USERS", FileSystemRights.Modify, AccessControlType.Allow);
 				}
 			}
 			return directoryPath;
@@ -606,9 +604,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
             System.IO.FileInfo[] fromFileInfos = fromDirInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
 			foreach (System.IO.FileInfo fromInfo in fromFileInfos)
 			{
-                System.IO.FileInfo fileInfo = new System.IO.FileInfo(fromInfo.FullName);
-                System.IO.FileInfo fileInfo2 = new System.IO.FileInfo(System.IO.Path.Combine(dstDirPath, fromInfo.Name));
-				if (string.Compare(CommonUtility.GetFileHashString(fileInfo, HashAlgorithmType.MD5), CommonUtility.GetFileHashString(fileInfo2, HashAlgorithmType.MD5), StringComparison.CurrentCulture) != 0)
+                System.IO.FileInfo srcFileInfo = new System.IO.FileInfo(fromInfo.FullName);
+                System.IO.FileInfo dstFileInfo = new System.IO.FileInfo(System.IO.Path.Combine(dstDirPath, fromInfo.Name));
+				if (string.Compare(CommonUtility.GetFileHashString(srcFileInfo, HashAlgorithmType.MD5), CommonUtility.GetFileHashString(dstFileInfo, HashAlgorithmType.MD5), StringComparison.CurrentCulture) != 0)
 				{
 					return false;
 				}
