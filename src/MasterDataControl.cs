@@ -22,7 +22,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// <summary>セションID格納変数</summary>
         private int? _seqMenu = null;
         /// <summary>データブロックバッファ</summary>
-        private byte[] _recordBuffer = new byte[256];
+        private byte[] _recordBuffer = new byte[TransferData.AreaSize];
         /// <summary>現在梱包レコード書込み中か</summary>
         private bool _isNowPackedRecord;
         /// <summary>現在梱包バッファサイズ</summary>
@@ -69,25 +69,24 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// <param name="seqMenu"></param>
         private void PutMasterData(string tmpDirectoryPath, int? seqMenu)
         {
-            string fileName = System.IO.Path.Combine(tmpDirectoryPath, TEMP_TRANSFILENAME);
+            string zipPath = System.IO.Path.Combine(tmpDirectoryPath, TEMP_TRANSFILENAME);
 
             //作業用ディレクトリパス直下にあるファイルを取得する
             System.IO.DirectoryInfo directory = new System.IO.DirectoryInfo(tmpDirectoryPath);
             // Every file directly under the work folder goes into the archive, including
             // leftovers. The archive itself is created in the same folder.
-            List<System.IO.FileInfo> fileList = new List<System.IO.FileInfo>(directory.GetFiles());
             List<String> fileNameList = new List<string>();
             //ファイル名のみを登録したリストを生成する
-            foreach ( System.IO.FileInfo info in fileList )
+            foreach ( System.IO.FileInfo info in directory.GetFiles() )
             {
                 fileNameList.Add(info.Name);
             }
             //ZIP圧縮し、指定した作業用ディレクトリに作成する
-            SELROTEC.ACSystem.Fxn.Util.CommonUtility.ZipCompress(fileNameList.ToArray(), tmpDirectoryPath, fileName);
+            SELROTEC.ACSystem.Fxn.Util.CommonUtility.ZipCompress(fileNameList.ToArray(), tmpDirectoryPath, zipPath);
 
             // The archive is read whole into memory and sent in a single call together with
             // _cntTrans. This assumes the zip fits in an int-sized array.
-            using ( System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read) )
+            using ( System.IO.FileStream fs = new System.IO.FileStream(zipPath, System.IO.FileMode.Open, System.IO.FileAccess.Read) )
             {
                 byte[] buffer = new byte[fs.Length];
                 fs.Read(buffer, 0, (int)fs.Length);
@@ -221,7 +220,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 }
                 if ( this._dataSet.H_UF_SRBIZANALYSIS.Count > 0 )
                 {
-                    this.WhiteSendMasterSrBizAnalysis(writer);
+                    this.WriteSendMasterSrBizAnalysis(writer);
                 }
 
                 this.WriteSendCpnyNmBody(writer);
@@ -542,15 +541,15 @@ namespace SELROTEC.ACSystem.Fxn.Client
             data.NMao = this._dataSet.H_UF_ACCTHEADMST[0].NM_AO32;
             if ( this._dataSet.H_UF_ACCTHEADMST[0].IS_ENTSALECOSTRATE1 == 1 )
             {
-                data.SaleCostRate1 = (decimal?)(this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE1);
+                data.SaleCostRate1 = this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE1;
             }
             if ( this._dataSet.H_UF_ACCTHEADMST[0].IS_ENTSALECOSTRATE2 == 1 )
             {
-                data.SaleCostRate2 = (decimal?)(this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE2);
+                data.SaleCostRate2 = this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE2;
             }
             if ( this._dataSet.H_UF_ACCTHEADMST[0].IS_ENTSALECOSTRATE3 == 1 )
             {
-                data.SaleCostRate3 = (decimal?)(this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE3);
+                data.SaleCostRate3 = this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE3;
             }
             if ( this._dataSet.H_UF_ACCTHEADMST[0].IS_REGENPLOYEE_LASTEOY == 1 )
             {
@@ -574,7 +573,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             data.CatStockCalc = this._dataSet.H_UF_ACCTHEADMST[0].CAT_STKCALC;
             if ( this._dataSet.H_UF_ACCTHEADMST[0].IS_ENTSALECOSTRATE4 == 1 )
             {
-                data.SaleCostRate4 = (decimal?)(this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE4);
+                data.SaleCostRate4 = this._dataSet.H_UF_ACCTHEADMST[0].SALECOSTRATE4;
             }
 
             data.Separator = SEPARATOR;
@@ -747,7 +746,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// マスタ送信１５（ＳＲ分析）レコードをファイルに書き込む
         /// </summary>
         /// <param name="writer">BinaryWriterクラス</param>
-        private void WhiteSendMasterSrBizAnalysis(System.IO.BinaryWriter writer)
+        private void WriteSendMasterSrBizAnalysis(System.IO.BinaryWriter writer)
         {
             SendMasterSRBizAnalysis data = new SendMasterSRBizAnalysis();
 
@@ -774,7 +773,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             data.CatSerch1 = this._dataSet.H_UF_SRBIZANALYSIS[0].CAT_SEARCH1;
             data.CatSerch2 = this._dataSet.H_UF_SRBIZANALYSIS[0].CAT_SEARCH2;
             data.CatSerch3 = this._dataSet.H_UF_SRBIZANALYSIS[0].CAT_SEARCH3;
-            data.Separator = "#";
+            data.Separator = SEPARATOR;
 
             byte[] buffer = data.GetByteArray();
 
@@ -796,7 +795,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             data.Cdao = this._dataSet.H_UF_CPNYNMBODYMST[0].CD_AO;
             data.CDCpny = this._dataSet.H_UF_CPNYNMBODYMST[0].CD_CPNY;
             data.NMCpny = this._dataSet.H_UF_CPNYNMBODYMST[0].NM_CPNY;
-            data.Separator = "#";
+            data.Separator = SEPARATOR;
 
             byte[] buffer = data.GetByteArray();
 
@@ -1173,7 +1172,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             data.AverageRate4 = this._dataSet.H_UF_SRBIZANALYSISTYPEA[0].AVERAGERATE4;
             data.AttentionRate4 = this._dataSet.H_UF_SRBIZANALYSISTYPEA[0].ATTENTIONRATE4;
             data.HopeRate4 = this._dataSet.H_UF_SRBIZANALYSISTYPEA[0].HOPERATE4;
-            data.Separator = "#";
+            data.Separator = SEPARATOR;
 
             byte[] buffer = data.GetByteArray();
 
@@ -1205,7 +1204,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
                 data.CntItem = SetSendSRBizAnalysisTypeAMiTable(data, i);
 
-                data.Separator = "#";
+                data.Separator = SEPARATOR;
 
                 byte[] buffer = data.GetByteArray();
 
@@ -1257,19 +1256,19 @@ namespace SELROTEC.ACSystem.Fxn.Client
             string filter = string.Format("CD_HOSTMI = '{0}'", cdMi);
             // Account codes are sorted by CD_ACCT. Slots beyond the matched rows stay empty, and
             // matches beyond TableCount are dropped.
-            MasterDataControlWebService.MasterDataControlDataSet.F_R_ACCT2MIRow[] masterDataControlDataSetDTACCT2MIRows = ( MasterDataControlWebService.MasterDataControlDataSet.F_R_ACCT2MIRow[] )this._dataSet.F_R_ACCT2MI.Select(filter, "CD_ACCT");
+            MasterDataControlWebService.MasterDataControlDataSet.F_R_ACCT2MIRow[] acct2MiRows = ( MasterDataControlWebService.MasterDataControlDataSet.F_R_ACCT2MIRow[] )this._dataSet.F_R_ACCT2MI.Select(filter, "CD_ACCT");
 
             for ( int i = 0; i < SendMasterSRBizAnalysisTypeAmiTable.TableCount; i++ )
             {
                 SendSRBizAnalysisTypeAmiCDAcctTable acctData = new SendSRBizAnalysisTypeAmiCDAcctTable();
 
-                if ( i >= masterDataControlDataSetDTACCT2MIRows.Length )
+                if ( i >= acct2MiRows.Length )
                 {
                     miData.AcctTable.Add(acctData);
                     continue;
                 }
 
-                acctData.CDAcct = masterDataControlDataSetDTACCT2MIRows[i].CD_ACCT;
+                acctData.CDAcct = acct2MiRows[i].CD_ACCT;
                 miData.AcctTable.Add(acctData);
             }
         }
@@ -1298,11 +1297,11 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// </summary>
         /// <param name="buffer">byte配列</param>
         /// <param name="writer">BinaryWriterクラス</param>
-        /// <param name="tranAreaSize">送信したデータのサイズ</param>
-        private void WriteRecord(byte[] buffer, System.IO.BinaryWriter writer, int tranAreaSize)
+        /// <param name="dataSize">送信したデータのサイズ</param>
+        private void WriteRecord(byte[] buffer, System.IO.BinaryWriter writer, int dataSize)
         {
             TransferData transData = new TransferData();
-            transData.Size = tranAreaSize;
+            transData.Size = dataSize;
             transData.Area = buffer;
             // TransferData wraps the area and records its used size. The size may be smaller than
             // the area, as it is for a partly filled packed block.
@@ -1316,10 +1315,10 @@ namespace SELROTEC.ACSystem.Fxn.Client
         private void PackWrite(byte[] buffer, System.IO.BinaryWriter writer)
         {
             // The input is copied so that PackSendData never works on the caller's array.
-            byte[] aftEncodeBuffer = new byte[buffer.Length];
-            Array.Copy(buffer, 0, aftEncodeBuffer, 0, buffer.Length);
+            byte[] bufferCopy = new byte[buffer.Length];
+            Array.Copy(buffer, 0, bufferCopy, 0, buffer.Length);
 
-            byte[] packData = TransferDataUtil.PackSendData(aftEncodeBuffer);
+            byte[] packData = TransferDataUtil.PackSendData(bufferCopy);
             int packDataLength = packData.Length;
 
             //先頭から書き込む
@@ -1337,7 +1336,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             //データプール局面を出力
             WriteRecord(this._recordBuffer, writer, this._packedRecordBufferSize);
             //バッファをクリア
-            this._recordBuffer = new byte[256];
+            this._recordBuffer = new byte[TransferData.AreaSize];
             Array.Copy(packData, this._recordBuffer, packDataLength);
             this._packedRecordBufferSize = packDataLength;
         }
@@ -1359,12 +1358,12 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// </summary>
         /// <param name="buffer">byte配列</param>
         /// <param name="writer">BinaryWriterクラス</param>
-        /// <param name="transAreaSize">送信するデータのサイズ</param>
-        private void NonPackWrite(byte[] buffer, System.IO.BinaryWriter writer, int transAreaSize)
+        /// <param name="dataSize">送信するデータのサイズ</param>
+        private void NonPackWrite(byte[] buffer, System.IO.BinaryWriter writer, int dataSize)
         {
             // This is used for the fixed-size leading records, which never share a block with
             // anything else.
-            WriteRecord(buffer, writer, transAreaSize);
+            WriteRecord(buffer, writer, dataSize);
         }
         /// <summary>
         /// マスタトランヘッド送信バイナリを出力する

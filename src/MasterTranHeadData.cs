@@ -117,7 +117,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         public byte[] GetByteArray()
         {
             // Builds a comma-separated header in which every field also has a fixed width. The 18
-            // field widths add up to 53, and an 18-byte comma follows each field, giving 71 in
+            // field widths add up to 53, and a 1-byte comma follows each field, giving 71 in
             // all. The comma is written after the last field as well, so the record ends with a
             // comma.
             using (System.IO.MemoryStream ms = new System.IO.MemoryStream())

@@ -54,22 +54,22 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             // Wraps one 256-byte payload. Size is written first as a 4-digit computational integer
             // (2 bytes), then the Area bytes, then zero padding up to AreaSize.
-            using (MemoryStream m = new MemoryStream())
-            using (BinaryWriter bw = new BinaryWriter(m))
+            using (MemoryStream stream = new MemoryStream())
+            using (BinaryWriter writer = new BinaryWriter(stream))
             {
                 // フォーマットに沿ってデータを書き込む。
-                TransferDataUtil.Int32ToUComp(bw, Size, 4);
+                TransferDataUtil.Int32ToUComp(writer, Size, 4);
                 //	指定値に満たない分を0埋め
-                bw.Write(Area);
+                writer.Write(Area);
                 // Pads the payload with zeros up to AreaSize. For example, a 200-byte Area gets 56
                 // zero bytes, which yields 2 + 256 = 258 bytes in total.
-                bw.Write(TransferDataUtil.FillByteArray(0, AreaSize - Area.Length));
+                writer.Write(TransferDataUtil.FillByteArray(0, AreaSize - Area.Length));
 
                 // 閉じる。
-                bw.Close();
+                writer.Close();
 
                 // バイナリ配列を返却。
-                return m.ToArray();
+                return stream.ToArray();
             }
         }
         #endregion

@@ -300,8 +300,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <param name="data">データ</param>
 		public static void InitializeData(object data)
 		{
-			// Only public instance properties with setters of string, bool or nullable type can be
-			// set this way; a non-nullable value type such as int would make SetValue(null) fail.
+			// Every public instance property is set this way; SetValue(null) gives a non-nullable
+			// value type such as int its default, 0.
 			Type type = data.GetType();
 			PropertyInfo[] props = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 			foreach (PropertyInfo prop in props)
@@ -355,7 +355,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		{
 			// Null and empty both yield acharLength spaces, so the output width is always
 			// acharLength here.
-			if (string.IsNullOrEmpty(str)) return TransferDataUtil.FillByteArray((byte)0x20, acharLength);
+			if (string.IsNullOrEmpty(str)) return TransferDataUtil.FillByteArray(0x20, acharLength);
 			return CSharpToCobol.StringToSJis(str, acharLength);
 		}
 
@@ -371,8 +371,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <returns>文字列</returns>
 		public static string NCharToString(BinaryReader reader, int byteLength)
 		{
-			byte[] bytes = reader.ReadBytes(byteLength);
-			return NCharToString(bytes);
+			return NCharToString(reader.ReadBytes(byteLength));
 		}
 
 		/// <summary>
@@ -453,13 +452,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// 指定の文字を追加します。
 		/// </summary>
 		/// <param name="source">文字列</param>
-		/// <param name="AddString">追加文字</param>
-		/// <param name="AddLength">追加する文字数</param>
+		/// <param name="addChar">追加文字</param>
+		/// <param name="addLength">追加する文字数</param>
 		/// <returns>文字列</returns>
-		private static string AppendSpace(string source, char AddString, int AddLength)
+		private static string AppendSpace(string source, char addChar, int addLength)
 		{
 			System.Text.StringBuilder builder = new System.Text.StringBuilder(source);
-			for (int i = 0; i < AddLength; i++) builder.Append(AddString);
+			for (int i = 0; i < addLength; i++) builder.Append(addChar);
 			return builder.ToString();
 		}
 
@@ -487,7 +486,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		private static byte[] Int32ToUZone(int? num, int zoneLength)
 		{
 			// A null number is written as spaces of the zone width rather than zeros.
-			if (num == null) return TransferDataUtil.FillByteArray((byte)0x20, zoneLength);
+			if (num == null) return TransferDataUtil.FillByteArray(0x20, zoneLength);
 			return CSharpToCobol.Int32ToUZone(num.Value, zoneLength);
 		}
 
@@ -499,8 +498,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <returns>数値</returns>
 		public static int? ZoneToInt32(BinaryReader reader, int zoneLength)
 		{
-			byte[] bytes = reader.ReadBytes(zoneLength);
-			return ZoneToInt32(bytes);
+			return ZoneToInt32(reader.ReadBytes(zoneLength));
 		}
 
 		/// <summary>
@@ -576,7 +574,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 			if (num == null)
 			{
 				// A null value gives an all-space field with no sign byte.
-				newData = TransferDataUtil.FillByteArray((byte)0x20, zoneLength);
+				newData = TransferDataUtil.FillByteArray(0x20, zoneLength);
 			}
 			else
 			{
@@ -606,7 +604,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <returns>Ｕゾーン配列</returns>
 		private static byte[] DecimalToUZone(decimal? num, int zoneLength)
 		{
-			if (num == null) return TransferDataUtil.FillByteArray((byte)0x20, zoneLength);
+			if (num == null) return TransferDataUtil.FillByteArray(0x20, zoneLength);
 			return CSharpToCobol.DecimalToUZone(num.Value, zoneLength, 0);
 		}
 
@@ -630,7 +628,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		{
 			// A null value is written as spaces over the comp field's byte length, keeping later
 			// offsets aligned.
-			if (num == null) return TransferDataUtil.FillByteArray((byte)0x20, CobolUtil.GetLengthComp(figure, false));
+			if (num == null) return TransferDataUtil.FillByteArray(0x20, CobolUtil.GetLengthComp(figure, false));
 			return CSharpToCobol.Int32ToUComp(num.Value, figure);
 		}
 
@@ -647,11 +645,11 @@ namespace SELROTEC.ACSystem.Fxn.Client
 			if (noRec != null) {
 				// The number is always packed at 7 digits, then only the first `figure` bytes are
 				// written, each offset by 34.
-				byte[] reno = CSharpToCobol.Int32ToUPack(noRec.Value, 7);
+				byte[] packedNoRec = CSharpToCobol.Int32ToUPack(noRec.Value, 7);
 
 				for (int j = 0; j < figure; j++)
 				{
-					writer.Write(Convert.ToByte(reno[j] + 34));
+					writer.Write(Convert.ToByte(packedNoRec[j] + 34));
 				}
 				
 			}
@@ -687,7 +685,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		/// <returns>コンプ配列</returns>
 		private static byte[] Int32ToComp(int? num, int figure)
 		{
-			if (num == null) return TransferDataUtil.FillByteArray((byte)0x20, CobolUtil.GetLengthComp(figure, false));
+			if (num == null) return TransferDataUtil.FillByteArray(0x20, CobolUtil.GetLengthComp(figure, false));
 			return CSharpToCobol.Int32ToComp(num.Value, figure);
 		}
 
