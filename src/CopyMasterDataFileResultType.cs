@@ -13,7 +13,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		CopyOk,
 		/// <summary>ハッシュ値が一致しないためにコピーできない</summary>
 		HashCheckError,
-		/// <summary>預貯金が参照中のためにコピーできない</summary>
+		/// <summary>デポを参照できないためにコピーできない</summary>
 		DepoRefError,
     }
 }

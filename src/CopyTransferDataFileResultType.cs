@@ -19,7 +19,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 		HashCheckCancelCopyOk,
 		/// <summary>ハッシュ値が一致しないためにコピーできない</summary>
 		HashCheckError,
-		/// <summary>預貯金が参照中のためにコピーできない</summary>
+		/// <summary>デポを参照できないためにコピーできない</summary>
 		DepoRefError,
 	}
 }

@@ -106,7 +106,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         public string IsTransSettled { get; set; }
 
         /// <summary>
-        /// 取引数据フォルダを取得、設定します。
+        /// 取引データフォルダを取得、設定します。
         /// </summary>
         public string NMTransDataFolder { get; set; }
 
@@ -228,7 +228,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // コンマ固定値
                 TransferDataUtil.StringToSJis(writer, Comma, 1);
 
-                // 取引数据フォルダ
+                // 取引データフォルダ
                 TransferDataUtil.StringToSJis(writer, NMTransDataFolder, 4);
 
                 // コンマ固定値

@@ -332,7 +332,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     return;
                 }
 
-                var masMasterDataDirectoryName = _dataControl.GetMasterDataDirectoryPath(driveLetter);
+                var masterDataDirectoryPath = _dataControl.GetMasterDataDirectoryPath(driveLetter);
 
                 string tmpDir = string.Empty;
                 try
@@ -342,27 +342,26 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     {
                         // Receives the depot's error text when a call fails; the same buffer and
                         // errorCode serve both GetFileList and GetFile.
-                        int bufLength = 1028;
-                        var buf = new StringBuilder(bufLength);
+                        int errorMessageLength = 1028;
+                        var errorMessage = new StringBuilder(errorMessageLength);
                         var errorCode = 0;
 
                         // The depot cannot be read in place, so files are pulled into a separate
                         // GUID folder under the temp folder. The finally block below removes it.
                         tmpDir = Path.Combine(CommonUtility.GetFxnTempFolder(), Guid.NewGuid().ToString());
                         Directory.CreateDirectory(tmpDir);
-                        var masDrivePath = _dataControl.GetMasterDataDirectoryPath(@"" + tmpDir + @"\");
+                        var downloadedMasterDataDirectoryPath = _dataControl.GetMasterDataDirectoryPath(tmpDir + @"\");
                         
                         // デポ上の伝送データのパスを取得する
-                        var depotPath = string.Empty;
                         // With an empty prefix the method yields the data folder path relative to
                         // the depot root; the loop below uses it as a filter prefix.
-                        depotPath = _dataControl.GetMasterDataDirectoryPath(depotPath);
+                        var depotPath = _dataControl.GetMasterDataDirectoryPath(string.Empty);
 
                         var fileList = new System.Collections.ArrayList();
 
-                        if (!OnlineDepotUtility.GetFileList(fileList, ref errorCode, buf))
+                        if (!OnlineDepotUtility.GetFileList(fileList, ref errorCode, errorMessage))
                         {
-                            CustomMessageBox.ShowError(this, buf.ToString(), ACMessageDialogButtons.Ok, ACMessageDialogButtons.Ok, OnlineDepotUtility.GetErrorCode(errorCode));
+                            CustomMessageBox.ShowError(this, errorMessage.ToString(), ACMessageDialogButtons.Ok, ACMessageDialogButtons.Ok, OnlineDepotUtility.GetErrorCode(errorCode));
                             SetControlEnabled(true);
                             buttonStartMaking.Focus();
                             return;
@@ -383,26 +382,26 @@ namespace SELROTEC.ACSystem.Fxn.Client
                             // デポ上のファイルをテンポラリフォルダに取り出す
                             if (!OnlineDepotUtility.GetFile(Path.Combine(tmpDir, fileName),
                                                             fileName,
-                                                            ref errorCode, buf))
+                                                            ref errorCode, errorMessage))
                             {
-                                CustomMessageBox.ShowError(this, buf.ToString(), ACMessageDialogButtons.Ok, ACMessageDialogButtons.Ok, OnlineDepotUtility.GetErrorCode(errorCode));
+                                CustomMessageBox.ShowError(this, errorMessage.ToString(), ACMessageDialogButtons.Ok, ACMessageDialogButtons.Ok, OnlineDepotUtility.GetErrorCode(errorCode));
                                 SetControlEnabled(true);
                                 buttonStartMaking.Focus();
                                 return;
                             }
                         }
                         // From here on the existence check reads the downloaded copy under tmpDir.
-                        // masDrivePath was built with the same method from tmpDir plus a
-                        // backslash, so the local layout mirrors the depot path.
-                        masMasterDataDirectoryName = masDrivePath;
+                        // downloadedMasterDataDirectoryPath was built with the same method from
+                        // tmpDir plus a backslash, so the local layout mirrors the depot path.
+                        masterDataDirectoryPath = downloadedMasterDataDirectoryPath;
                     }
 
                     //既に存在していた場合
-                    if (_dataControl.IsExistTransferDataFile(Path.Combine(masMasterDataDirectoryName, _dataSet.H_I_TRANS[0].NM_MSTDATAFILE)))
+                    if (_dataControl.IsExistTransferDataFile(Path.Combine(masterDataDirectoryPath, _dataSet.H_I_TRANS[0].NM_MSTDATAFILE)))
                     {
                         // Existing data is shown in a second dialog. Only OK there goes on to
                         // overwrite it.
-                        var driveMasterData = new DriveMasterData(Path.Combine(masMasterDataDirectoryName, _dataSet.H_I_TRANS[0].NM_MSTDATAFILE));
+                        var driveMasterData = new DriveMasterData(Path.Combine(masterDataDirectoryPath, _dataSet.H_I_TRANS[0].NM_MSTDATAFILE));
                         using (var dialog = new ConfirmMasterDataDialog(this, SeqMenu, NMMenu))
                         {
                             if (dialog.ExecuteModal(driveMasterData) == DialogResult.OK)
@@ -533,13 +532,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
         {
             // Verification after writing is requested only when the box is checked and the target
             // is not a depot drive. On a depot drive the checkbox has no effect.
-            var ret = _dataControl.CopyMasterDataFile(masterDriveLetter,
+            var resultType = _dataControl.CopyMasterDataFile(masterDriveLetter,
                                                           _dataSet.H_I_TRANS[0].NM_MSTDATAFILE,
                                                           _tempMasterDataPath,
                                                           checkBoxIsFileCheck.Checked && !DepotDriveMapUtility.IsDepotDrive(driveComboBox.SelectedDrive));
             // Only CopyOk closes the dialog. Every error result re-enables the controls so the
             // user can pick another drive and retry.
-            switch (ret)
+            switch (resultType)
             {
                 case CopyMasterDataFileResultType.RewriteableError:
                     //上書き不可能の場合
@@ -577,7 +576,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             }
 
             // Every result, including errors, is logged by its enum name with the short date.
-            LogUtility.WriteToLog(ClientApplicationInfo.LogFolderPath, string.Format("{0}_MasterData({1})", ret.ToString(), DateTime.Now.ToShortDateString()));
+            LogUtility.WriteToLog(ClientApplicationInfo.LogFolderPath, string.Format("{0}_MasterData({1})", resultType.ToString(), DateTime.Now.ToShortDateString()));
         }
 
         /// <summary>

@@ -4,8 +4,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using ZipUtility = SELROTEC.ACSystem.Fxn.Util.CommonUtility;
-
 using SELROTEC.ACSystem.ACCommon.LegacyUtil;
 using SELROTEC.ACSystem.ACCommon.Windows.Forms;
 using SELROTEC.ACSystem.Fxn.Client.SelectTransferDataWebService;
@@ -167,11 +165,11 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
         private void SelectTransferDataDialog_ShowData(object sender, EventArgs e)
         {
-            using (SelectTransferDataWebServiceExtension ex = new SelectTransferDataWebServiceExtension())
+            using (SelectTransferDataWebServiceExtension webService = new SelectTransferDataWebServiceExtension())
             {
                 // DisplayData and the copy logic read row 0 of each table, so every table used
                 // must return at least one row.
-                _dataSet = ex.GetSelectTransferData(_executeData.CntTrans);
+                _dataSet = webService.GetSelectTransferData(_executeData.CntTrans);
             }
 
 
@@ -306,7 +304,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
                 // For a local drive the existing data is read straight from the target. For a
                 // depot this is replaced below by a local download.
-                string transferDirctoryPath = this._dataControl.GetTransferDataDirectoryPath(driveLetter);
+                string transferDirectoryPath = this._dataControl.GetTransferDataDirectoryPath(driveLetter);
                 string tempDir = string.Empty;
                 try
                 {
@@ -325,9 +323,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
                         string transferDir = this._dataControl.GetTransferDataDirectoryPath(driveLetter);
                         string downFxnDataDir = Path.Combine(tempDir, transferDir);
-                        ArrayList arrFileInfo = new ArrayList();
+                        ArrayList fileList = new ArrayList();
 
-                        if (!OnlineDepotUtility.GetFileList(arrFileInfo, ref intFileError, errorInfo))
+                        if (!OnlineDepotUtility.GetFileList(fileList, ref intFileError, errorInfo))
                         {
                             CustomMessageBox.ShowError(this,
                                 errorInfo.ToString(),
@@ -342,7 +340,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
                         // Only files whose names start with the transfer directory path, ignoring
                         // case, are downloaded. The first failed download aborts the preview.
-                        foreach (string fileName in arrFileInfo)
+                        foreach (string fileName in fileList)
                         {
                             if (fileName.StartsWith(transferDir, StringComparison.CurrentCultureIgnoreCase))
                             {
@@ -363,21 +361,21 @@ namespace SELROTEC.ACSystem.Fxn.Client
                         }
 
                         // Points the existence check and the preview at the downloaded copy.
-                        transferDirctoryPath = downFxnDataDir;
+                        transferDirectoryPath = downFxnDataDir;
                     }
 
                     // If a transfer file already exists on the target, the user previews it and
                     // confirms before it is overwritten. Otherwise the user confirms a copy with
                     // nothing to overwrite, and the default answer is No.
-                    if (this._dataControl.IsExistTransferDataFile(Path.Combine(transferDirctoryPath, this._dataSet.H_I_TRANS[0].NM_TRANSDATAFILE)))
+                    if (this._dataControl.IsExistTransferDataFile(Path.Combine(transferDirectoryPath, this._dataSet.H_I_TRANS[0].NM_TRANSDATAFILE)))
                     {
                         DriveTransferData driveFile = new DriveTransferData(
-                                            Path.Combine(transferDirctoryPath, this._dataSet.H_I_TRANS[0].NM_TRANSDATAFILE));
+                                            Path.Combine(transferDirectoryPath, this._dataSet.H_I_TRANS[0].NM_TRANSDATAFILE));
                         using (ConfirmTransferDataDialog dialog = new ConfirmTransferDataDialog(this, this.SeqMenu, this.NMMenu))
                         {
-                            ConfirmTransferDataDialogExecuteData executData = new ConfirmTransferDataDialogExecuteData(driveFile, SSDrive.IsFloppy(driveLetter));
+                            ConfirmTransferDataDialogExecuteData executeData = new ConfirmTransferDataDialogExecuteData(driveFile, SSDrive.IsFloppy(driveLetter));
 
-                            if (dialog.ExecuteModal(executData) == DialogResult.OK)
+                            if (dialog.ExecuteModal(executeData) == DialogResult.OK)
                             {
                                 this.ExecuteCopyTransferData(driveLetter);
                             }
@@ -464,7 +462,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // Any exception from Zip decompression falls back to SSLHA32 extraction. If that
                 // also throws, the exception propagates out of ShowData.
-                ZipUtility.ZipDecompress(Path.Combine(this._tempTransferDataPath, TEMP_TRANSFILENAME), this._tempTransferDataPath);
+                CommonUtility.ZipDecompress(Path.Combine(this._tempTransferDataPath, TEMP_TRANSFILENAME), this._tempTransferDataPath);
             }
             catch
             {
@@ -577,7 +575,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
 
             try
             {
-                ZipUtility.ZipDecompress(Path.Combine(this._tempMasDataPath, TEMP_MASFILENAME), this._tempMasDataPath);
+                CommonUtility.ZipDecompress(Path.Combine(this._tempMasDataPath, TEMP_MASFILENAME), this._tempMasDataPath);
             }
             catch
             {
@@ -611,16 +609,16 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // lookup.
                 if (DepotDriveMapUtility.IsDepotDrive(this._masDriveLetter[0]))
                 {
-                    DepotReturnData ret =  this._dataControl.DepoCopyMasBalanceDataFile(this._masDriveLetter, this._tempMasDataPath);
+                    DepotReturnData depotResult =  this._dataControl.DepoCopyMasBalanceDataFile(this._masDriveLetter, this._tempMasDataPath);
 
-                    if (!ret.IsSuccess)
+                    if (!depotResult.IsSuccess)
                     {
                         CustomMessageBox.ShowError(
                                 this,
-                                ret.ErrorInfo.Message,
+                                depotResult.ErrorInfo.Message,
                                 ACMessageDialogButtons.OK,
                                 ACMessageDialogButtons.OK,
-                                OnlineDepotUtility.GetErrorCode(ret.ErrorInfo.Code)
+                                OnlineDepotUtility.GetErrorCode(depotResult.ErrorInfo.Code)
                             );
                         // Reaches the catch in CopyTransferData, which deletes the transfer record
                         // for a first-time creation and rethrows.
@@ -680,14 +678,14 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 return true;
             }
 
-            DriveCheckResult retData = DriveCheckResult.Check;
+            DriveCheckResult checkResult = DriveCheckResult.Check;
 
-            while( retData == DriveCheckResult.Check)
+            while( checkResult == DriveCheckResult.Check)
             {
-                retData =  this.BootSelectDriveDialog(tmpMasDirectoryPath);
+                checkResult =  this.BootSelectDriveDialog(tmpMasDirectoryPath);
             }
 
-            return (retData == DriveCheckResult.OK);
+            return (checkResult == DriveCheckResult.OK);
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 namespace SELROTEC.ACSystem.Fxn.Client
 {
     /// <summary>
-    /// 转资料执行数据
+    /// 伝送データ選択の実行データ
     /// </summary>
     public class SelectTransferDataExecuteData
     {
@@ -22,7 +22,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         private bool _isRecreate;
 
         /// <summary>
-        /// 转资料人数
+        /// 伝送回数
         /// </summary>
         public int CntTrans
         {
@@ -33,7 +33,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         }
 
         /// <summary>
-        /// 是否是重建资料
+        /// 再作成かどうか
         /// </summary>
         public bool IsRecreate
         {
