@@ -63,7 +63,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// <summary>
         /// 月テーブル
         /// </summary>
-        private ClientCacheMasterDataSet.F_M_MONTHDataTable _dataTable = new ClientCacheMasterDataSet.F_M_MONTHDataTable();
+        private ClientCacheMasterDataSet.F_M_MONTHDataTable _monthTable = new ClientCacheMasterDataSet.F_M_MONTHDataTable();
 
         #endregion
 
@@ -78,7 +78,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             ClientCacheMasterDataSet clientCacheDataSet = ClientCacheMaster.GetMaster(ClientCacheMasterKind.MasterGetDataControlCache);
             // This replaces the empty table created by the field initializer. The month lookups in
             // GetConfirmMarginalIncomeData search this table.
-            _dataTable = clientCacheDataSet.F_M_MONTH;
+            _monthTable = clientCacheDataSet.F_M_MONTH;
         }
 
         #endregion
@@ -88,15 +88,15 @@ namespace SELROTEC.ACSystem.Fxn.Client
         /// <summary>
         /// ホット業績報告処理
         /// </summary>
-        /// <param name="ymproc">年月</param>
+        /// <param name="ymProc">年月</param>
         /// <param name="cdAo">Ａ／Ｏコード</param>
         /// <param name="cdCpny">会社コード</param>
         /// <param name="tempDirectoryPath">テンポラリディレクトリパス</param>
-        public void HotBusinessReportExecute(int ymproc, string cdAo, string cdCpny, string tempDirectoryPath)
+        public void HotBusinessReportExecute(int ymProc, string cdAo, string cdCpny, string tempDirectoryPath)
         {
             // These fields are read by the extraction and export methods, so they are set before
             // any of those runs.
-            _ymProc = ymproc;
+            _ymProc = ymProc;
             _cdAo = cdAo;
             _cdCpny = cdCpny;
             _tempDirectoryPath = tempDirectoryPath;
@@ -274,8 +274,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                        pl.IsDispRateConstMarginalProfit,// 限界利益対比率一定表示
                                        pl.DifCurLasty,               // 対比(金額)
                                        pl.RateCurLasty,              // 対比(％)
-                                       pl.IsDispRateLastry,          // 前年比表示
-                                       pl.IsDispRateLastryMarginalProfit,//前年比表示(限界利益)
+                                       pl.IsDispRateLasty,          // 前年比表示
+                                       pl.IsDispRateLastyMarginalProfit,//前年比表示(限界利益)
                                        pl.AmntBdgt,                 // 金額(予算)
                                        pl.RateBdgtCompSales,        // 売上高対比(予算)
                                        pl.IsDispRateConst,          // 売上高対比率一定表示
@@ -283,8 +283,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                        pl.IsDispRateConstMarginalProfit,// 限界利益対比率一定表示
                                        pl.DifCurBdgt,               // 対比(金額)
                                        pl.RateBdgt,                 // 対比(％)
-                                       pl.IsDisRrateBdgt,           // 予算比表示(明細ごと)
-                                       pl.IsDisRrateBdgtMarginalProfit }; // 予算比表示(限界利益)
+                                       pl.IsDispRateBdgt,           // 予算比表示(明細ごと)
+                                       pl.IsDispRateBdgtMarginalProfit }; // 予算比表示(限界利益)
                 // 行データ追加処理
                 builder.Append(QUOTE);
                 builder.Append(cellList[0]);
@@ -297,7 +297,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // Each cell was followed by TABQUOTE, so the row ends in a spare closing quote,
                 // tab and opening quote. Removing those three characters and adding one QUOTE
                 // closes the last cell. For example, cells 3, 1 and "A" give "3"<tab>"1"<tab>"A".
-                builder.Remove(builder.Length - 3, 3);  // 末尾の余分なTAB+クォート文字列を削除
+                builder.Remove(builder.Length - TABQUOTE.Length, TABQUOTE.Length);  // 末尾の余分なTAB+クォート文字列を削除
                 builder.Append(QUOTE);
                 builder.Append(Environment.NewLine);
             }
@@ -335,35 +335,35 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 }
                 // Same trimming as in the profit-and-loss loop, so each row ends in a single
                 // closing quote.
-                builder.Remove(builder.Length - 3, 3);  // 末尾の余分なTAB+クォート文字列を削除
+                builder.Remove(builder.Length - TABQUOTE.Length, TABQUOTE.Length);  // 末尾の余分なTAB+クォート文字列を削除
                 builder.Append(QUOTE);
                 builder.Append(Environment.NewLine);
             }
             //経営分析データ
-            foreach (var dimention in _businessAnalysisDataList)                 // ＣＳＶ行ループ 
+            foreach (var businessAnalysis in _businessAnalysisDataList)                 // ＣＳＶ行ループ 
             {
                 var cellList = new object[] { 5,                        // 明細区分：経営分析
                                        1,                               // 経営分析情報区分
-                                       dimention.OrdDisp,               // 表示順序
-                                       dimention.IsCandb,               // 経営分析項目が収益性か安全性か
-                                       dimention.NMBizAnalysis,         // 経営分析項目名称
-                                       dimention.NMBizAnalysisUnit,     // 単位名
-                                       dimention.Hierarchy,             // 階層
-                                       dimention.BottomLineType,        // 下線区分
-                                       dimention.BottomLineHierarchy,   // 下線階層
-                                       dimention.AmntCur,               // 当年
-                                       dimention.AmntLasty,             // 前年
-                                       dimention.AmntDifLasty1,         // 前年との差(増加)
-                                       dimention.AmntDifLasty2,         // 前年との差(減少)
-                                       dimention.RateLasty,             // 対比
-                                       dimention.AmntLastyEoy,          // 前期末
-                                       dimention.AmntDifLastyEoy1,      // 前期末との差(増加)
-                                       dimention.AmntDifLastyEoy2,      // 前期末との差(減少)
-                                       dimention.RateLastyEoy,          // 対比
-                                       dimention.IsRightColor,          // 右色
-                                       dimention.BastSurPlusAverage,    // ＢＡＳＴ黒字平均
-                                       dimention.BastSurPlusMedium,     // ＢＡＳＴ黒字中位
-                                       dimention.BastExcellent }        // ＢＡＳＴ優良
+                                       businessAnalysis.OrdDisp,               // 表示順序
+                                       businessAnalysis.IsCandb,               // 経営分析項目が収益性か安全性か
+                                       businessAnalysis.NMBizAnalysis,         // 経営分析項目名称
+                                       businessAnalysis.NMBizAnalysisUnit,     // 単位名
+                                       businessAnalysis.Hierarchy,             // 階層
+                                       businessAnalysis.BottomLineType,        // 下線区分
+                                       businessAnalysis.BottomLineHierarchy,   // 下線階層
+                                       businessAnalysis.AmntCur,               // 当年
+                                       businessAnalysis.AmntLasty,             // 前年
+                                       businessAnalysis.AmntDifLasty1,         // 前年との差(増加)
+                                       businessAnalysis.AmntDifLasty2,         // 前年との差(減少)
+                                       businessAnalysis.RateLasty,             // 対比
+                                       businessAnalysis.AmntLastyEoy,          // 前期末
+                                       businessAnalysis.AmntDifLastyEoy1,      // 前期末との差(増加)
+                                       businessAnalysis.AmntDifLastyEoy2,      // 前期末との差(減少)
+                                       businessAnalysis.RateLastyEoy,          // 対比
+                                       businessAnalysis.IsRightColor,          // 右色
+                                       businessAnalysis.BastSurPlusAverage,    // ＢＡＳＴ黒字平均
+                                       businessAnalysis.BastSurPlusMedium,     // ＢＡＳＴ黒字中位
+                                       businessAnalysis.BastExcellent }        // ＢＡＳＴ優良
                 ;
                 // 行データ追加処理
                 builder.Append(QUOTE);
@@ -375,7 +375,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     builder.Append(TABQUOTE);
                 }
                 // Same trimming as in the profit-and-loss loop.
-                builder.Remove(builder.Length - 3, 3);  // 末尾の余分なTAB+クォート文字列を削除
+                builder.Remove(builder.Length - TABQUOTE.Length, TABQUOTE.Length);  // 末尾の余分なTAB+クォート文字列を削除
                 builder.Append(QUOTE);
                 builder.Append(Environment.NewLine);
             }
@@ -384,9 +384,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
             var path = Path.Combine(_tempDirectoryPath, HTBIZRPTCSV);       // テンポラリファイルパス
             //暗号化
             SSStrCrypt ssStrCrypt = new SSStrCrypt();
-            var csvWriText = ssStrCrypt.Encode(builder.ToString());
+            var encryptedCsvText = ssStrCrypt.Encode(builder.ToString());
             // テンポラリフォルダに出力
-            File.WriteAllText(path, csvWriText, Encoding.GetEncoding("shift-jis"));
+            File.WriteAllText(path, encryptedCsvText, Encoding.GetEncoding("shift-jis"));
             // The .DAT is made from the file just written in the same directory. The .CSV must
             // therefore still exist here and is deleted only afterwards.
             CommonUtility.ZipCompress(path, Path.Combine(_tempDirectoryPath, HTBIZRPTDAT));  // 3.2007.1.7 ＯＭＳ接続対応
@@ -394,8 +394,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
             {
                 // If writing or compressing throws, this is not reached and the .CSV stays in the
                 // temporary directory.
-                var fi = new FileInfo(path);
-                fi.Delete();
+                new FileInfo(path).Delete();
             }
             #endregion
         }
@@ -409,7 +408,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
         private void GetConfirmMarginalIncomeData()
         {
             // 明細数出力
-            var fMonthRow = _dataTable.FindByYM_PROC(_ymProc);  // 月ビュー検索
+            var fMonthRow = _monthTable.FindByYM_PROC(_ymProc);  // 月ビュー検索
             // FindByYM_PROC returns null when the month is not in the cached month table, and this
             // line then throws. Both the processing month and its YM_BOY month must be present.
             var ymBoy = (int)fMonthRow.YM_BOY;
@@ -417,16 +416,16 @@ namespace SELROTEC.ACSystem.Fxn.Client
             _headData.YmdEmonth = fMonthRow.YMD_EMONTH;          // 末日
             _headData.CntMonth = fMonthRow.CNT_MONTH;            // 月数
 
-            var fRow = _dataTable.FindByYM_PROC(ymBoy);          // 月ビュー検索
+            var boyMonthRow = _monthTable.FindByYM_PROC(ymBoy);          // 月ビュー検索
 
             // StartYmd comes from the row found by YM_BOY, not from the processing month's row.
-            _headData.StartYmd = fRow.YMD_BMONTH;           // 期首
+            _headData.StartYmd = boyMonthRow.YMD_BMONTH;           // 期首
             using (var service = new ConfirmMarginalIncomeWebServiceExtension())
             {
-                var getMarginalIncomeFirstDispData = service.GetMarginalIncomeFirstDispData(1);
+                var marginalIncomeFirstDispData = service.GetMarginalIncomeFirstDispData(1);
                 // This requires at least one F_C_MI row, and F_M_MIDISPPTNBYMENU below needs at
                 // least one row too. The value is written into the header line.
-                _headData.VatDispMI = getMarginalIncomeFirstDispData.F_C_MI[0].CAT_DISPMI;
+                _headData.VatDispMI = marginalIncomeFirstDispData.F_C_MI[0].CAT_DISPMI;
 
                 // マージン方法
                 var aryMIMeth = new[] { 1, 2, 3, 4 };
@@ -435,14 +434,14 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // writes them in that order, with the method number in the second cell.
                 for (var i = 0; i < aryMIMeth.Count(); i++)
                 {
-                    var getMarginalIncome = service.GetMarginalIncomeRatiostr(
-                                                    getMarginalIncomeFirstDispData.F_M_MIDISPPTNBYMENU[0].SEQ_MIMETHGR,
+                    var marginalIncomeRatiostr = service.GetMarginalIncomeRatiostr(
+                                                    marginalIncomeFirstDispData.F_M_MIDISPPTNBYMENU[0].SEQ_MIMETHGR,
                                                     aryMIMeth[i]);
 
-                    ConfirmMarginalIncomeDataSet getMarginalIncomeKeinenbi;
+                    ConfirmMarginalIncomeDataSet marginalIncomeKeinenbi;
                     // Methods 2 and 3 keep this empty data set, and their rows never read it.
                     // Their marginal-profit fields are therefore never assigned.
-                    ConfirmMarginalIncomeDataSet getMarginalIncomeMarginalProfit = new ConfirmMarginalIncomeDataSet();
+                    ConfirmMarginalIncomeDataSet marginalIncomeMarginalProfit = new ConfirmMarginalIncomeDataSet();
 
                     // Methods 1 and 4 read two result sets with the ratio structures swapped.
                     // Method 1 uses entry 0 for the main rows and entry 1 for the marginal-profit
@@ -450,7 +449,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     // least two rows.
                     if (aryMIMeth[i] == 1)
                     {
-                        getMarginalIncomeKeinenbi = service.GetMarginalIncome(
+                        marginalIncomeKeinenbi = service.GetMarginalIncome(
                                                         1,
                                                         aryMIMeth[i],
                                                         1,
@@ -459,9 +458,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                                         0,
                                                         0,
                                                         "999",
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].CD_MI);
-                        getMarginalIncomeMarginalProfit = service.GetMarginalIncome(
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].CD_MI);
+                        marginalIncomeMarginalProfit = service.GetMarginalIncome(
                                                         1,
                                                         aryMIMeth[i],
                                                         1,
@@ -470,13 +469,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                                         0,
                                                         0,
                                                         "999",
-                                                        getMarginalIncome.F_M_MIRATIOSTR[1].SEQ_RATIOSTRGR,
-                                                        getMarginalIncome.F_M_MIRATIOSTR[1].CD_MI);
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[1].SEQ_RATIOSTRGR,
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[1].CD_MI);
 
                     }
                     else if (aryMIMeth[i] == 4)
                     {
-                        getMarginalIncomeKeinenbi = service.GetMarginalIncome(
+                        marginalIncomeKeinenbi = service.GetMarginalIncome(
                                                         1,
                                                         aryMIMeth[i],
                                                         1,
@@ -485,9 +484,9 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                                         0,
                                                         0,
                                                         "999",
-                                                        getMarginalIncome.F_M_MIRATIOSTR[1].SEQ_RATIOSTRGR,
-                                                        getMarginalIncome.F_M_MIRATIOSTR[1].CD_MI);
-                        getMarginalIncomeMarginalProfit = service.GetMarginalIncome(
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[1].SEQ_RATIOSTRGR,
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[1].CD_MI);
+                        marginalIncomeMarginalProfit = service.GetMarginalIncome(
                                                         1,
                                                         aryMIMeth[i],
                                                         1,
@@ -496,13 +495,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                                         0,
                                                         0,
                                                         "999",
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].CD_MI);
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].CD_MI);
 
                     }
                     else
                     {
-                        getMarginalIncomeKeinenbi = service.GetMarginalIncome(
+                        marginalIncomeKeinenbi = service.GetMarginalIncome(
                                                         1,
                                                         aryMIMeth[i],
                                                         1,
@@ -511,8 +510,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                                                         0,
                                                         0,
                                                         "999",
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
-                                                        getMarginalIncome.F_M_MIRATIOSTR[0].CD_MI);
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].SEQ_RATIOSTRGR,
+                                                        marginalIncomeRatiostr.F_M_MIRATIOSTR[0].CD_MI);
                     }
 
                     int[] h0Rows;
@@ -595,7 +594,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     // arrays above. Those arrays therefore depend on the row order the service
                     // returns.
                     var rowCount = 1;
-                    foreach (var rw in getMarginalIncomeKeinenbi.F_UF_MILST)
+                    foreach (var rw in marginalIncomeKeinenbi.F_UF_MILST)
                     {
                         var plData = new PLData();
                         plData.MIMeth = aryMIMeth[i];
@@ -604,13 +603,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
                         // Every row whose name equals the tenth row's name gets the total suffix,
                         // including the tenth row itself. A method-3 result with fewer than ten
                         // rows throws on the index.
-                        if (aryMIMeth[i] == 3 && rw.NM_MI == getMarginalIncomeKeinenbi.F_UF_MILST[9].NM_MI)
+                        if (aryMIMeth[i] == 3 && rw.NM_MI == marginalIncomeKeinenbi.F_UF_MILST[9].NM_MI)
                         {
                             plData.Nmmi = plData.Nmmi + WordTotal;// 計
                         }
                         // Likewise for method 4, but keyed on the sixth row's name; fewer than six
                         // rows throws.
-                        if (aryMIMeth[i] == 4 && rw.NM_MI == getMarginalIncomeKeinenbi.F_UF_MILST[5].NM_MI)
+                        if (aryMIMeth[i] == 4 && rw.NM_MI == marginalIncomeKeinenbi.F_UF_MILST[5].NM_MI)
                         {
                             plData.Nmmi = plData.Nmmi + WordSum;// 合計
                         }
@@ -661,8 +660,8 @@ namespace SELROTEC.ACSystem.Fxn.Client
                             plData.BottomLineHierarchy = string.Empty;
                         }
                         plData.IsDispRateConst = rw.IS_DISPRATECONST.ToString();
-                        plData.IsDispRateLastry = rw.IS_DISPRATELASTY.ToString();
-                        plData.IsDisRrateBdgt = rw.IS_DISPRATEBDGT.ToString();
+                        plData.IsDispRateLasty = rw.IS_DISPRATELASTY.ToString();
+                        plData.IsDispRateBdgt = rw.IS_DISPRATEBDGT.ToString();
                         plData.AmntCur = rw.AMNT_CUR;
                         plData.RateCurCompSales = rw.IsRATE_CUR_COMPNull() ? string.Empty : rw.RATE_CUR_COMP.ToString();
                         plData.AmntLasty = rw.AMNT_LASTY;
@@ -678,13 +677,13 @@ namespace SELROTEC.ACSystem.Fxn.Client
                             // Rows are paired by position: main row n reads marginal-profit row
                             // n-1. The second result set must have at least as many rows as the
                             // first, or the index throws.
-                            var rwim = getMarginalIncomeMarginalProfit.F_UF_MILST[rowCount - 1];
-                            plData.IsDispRateConstMarginalProfit = rwim.IsIS_DISPRATECONSTNull() ? string.Empty : rwim.IS_DISPRATECONST.ToString();
-                            plData.IsDispRateLastryMarginalProfit = rwim.IsIS_DISPRATELASTYNull() ? string.Empty : rwim.IS_DISPRATELASTY.ToString();
-                            plData.IsDisRrateBdgtMarginalProfit = rwim.IsIS_DISPRATEBDGTNull() ? string.Empty : rwim.IS_DISPRATEBDGT.ToString();
-                            plData.RateCurCompMarginalProfit = rwim.IsRATE_CUR_COMPNull() ? string.Empty : rwim.RATE_CUR_COMP.ToString();
-                            plData.RateLastyCompMarginalProfit = rwim.IsRATE_LASTY_COMPNull() ? string.Empty : rwim.RATE_LASTY_COMP.ToString();
-                            plData.RateBdgtCompMarginalProfit = rwim.IsRATE_BDGT_COMPNull() ? string.Empty : rwim.RATE_BDGT_COMP.ToString();
+                            var marginalProfitRow = marginalIncomeMarginalProfit.F_UF_MILST[rowCount - 1];
+                            plData.IsDispRateConstMarginalProfit = marginalProfitRow.IsIS_DISPRATECONSTNull() ? string.Empty : marginalProfitRow.IS_DISPRATECONST.ToString();
+                            plData.IsDispRateLastyMarginalProfit = marginalProfitRow.IsIS_DISPRATELASTYNull() ? string.Empty : marginalProfitRow.IS_DISPRATELASTY.ToString();
+                            plData.IsDispRateBdgtMarginalProfit = marginalProfitRow.IsIS_DISPRATEBDGTNull() ? string.Empty : marginalProfitRow.IS_DISPRATEBDGT.ToString();
+                            plData.RateCurCompMarginalProfit = marginalProfitRow.IsRATE_CUR_COMPNull() ? string.Empty : marginalProfitRow.RATE_CUR_COMP.ToString();
+                            plData.RateLastyCompMarginalProfit = marginalProfitRow.IsRATE_LASTY_COMPNull() ? string.Empty : marginalProfitRow.RATE_LASTY_COMP.ToString();
+                            plData.RateBdgtCompMarginalProfit = marginalProfitRow.IsRATE_BDGT_COMPNull() ? string.Empty : marginalProfitRow.RATE_BDGT_COMP.ToString();
                         }
 
                         _plDataList.Add(plData);
@@ -712,15 +711,15 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 var aryMSabMeth = new int[] { 1, 2 };
                 for (var i = 0; i < aryMSabMeth.Count(); i++)
                 {
-                    var getConfirmSummarizedBalanceSheet = sbs.GetConfirmSummarizedBalanceSheetSbs(_ymProc, aryMSabMeth[i]);
-                    int[] hRows;
-                    int[] vlRows;
-                    int[] hNotRows;
-                    int[] lvlRows;
-                    int[] blNotRows;
-                    int[] blRows;
-                    int[] bloRows;
-                    int[] boRows;
+                    var summarizedBalanceSheet = sbs.GetConfirmSummarizedBalanceSheetSbs(_ymProc, aryMSabMeth[i]);
+                    int[] h0Rows;
+                    int[] h1Rows;
+                    int[] h2Rows;
+                    int[] l0Rows;
+                    int[] l1Rows;
+                    int[] l3Rows;
+                    int[] l4Rows;
+                    int[] l5Rows;
 
                     #region 行の色、階層、下線情報取得
                     // Method 1 arrays cover rows 1 to 16 and method 2 arrays rows 1 to 17. A row
@@ -728,44 +727,44 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     if (aryMSabMeth[i] == 1)
                     {
                         // 階層
-                        hRows = new[] { 10, 14, 15, 16 };
-                        vlRows = new[] { 3, 6, 7, 8, 9, 11, 12, 13 };
-                        hNotRows = new[] { 1, 2, 4, 5 };
+                        h0Rows = new[] { 10, 14, 15, 16 };
+                        h1Rows = new[] { 3, 6, 7, 8, 9, 11, 12, 13 };
+                        h2Rows = new[] { 1, 2, 4, 5 };
 
                         // 下線色
-                        lvlRows = new[] { 1, 4, 7, 8, 11, 12 };
-                        blNotRows = new[] { 2, 3, 5, 6, 9, 10, 13, 14, 15, 16 };
+                        l0Rows = new[] { 1, 4, 7, 8, 11, 12 };
+                        l1Rows = new[] { 2, 3, 5, 6, 9, 10, 13, 14, 15, 16 };
                         //下線
-                        blRows = new[] { 10, 14, 15, 16 };
-                        bloRows = new[] { 3, 6, 9, 13 };
-                        boRows = new[] { 2, 5 };
+                        l3Rows = new[] { 10, 14, 15, 16 };
+                        l4Rows = new[] { 3, 6, 9, 13 };
+                        l5Rows = new[] { 2, 5 };
 
                     }
                     else
                     {
                         // 階層
-                        hRows = new[] { 10, 14, 15, 16, 17 };
-                        vlRows = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 11, 12, 13 };
+                        h0Rows = new[] { 10, 14, 15, 16, 17 };
+                        h1Rows = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 11, 12, 13 };
                         // -1 never matches because row numbers start at 1. Method 2 therefore has
                         // no hierarchy-2 rows and no underline level "2".
-                        hNotRows = new[] { -1 };
+                        h2Rows = new[] { -1 };
 
                         // 下線色
-                        lvlRows = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 11, 12 };
-                        blNotRows = new[] { 9, 10, 13, 14, 15, 16, 17 };
+                        l0Rows = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 11, 12 };
+                        l1Rows = new[] { 9, 10, 13, 14, 15, 16, 17 };
                         //下線
-                        blRows = new[] { 10, 14, 15, 16, 17 };
-                        bloRows = new[] { 9, 13 };
-                        boRows = new[] { -1 };
+                        l3Rows = new[] { 10, 14, 15, 16, 17 };
+                        l4Rows = new[] { 9, 13 };
+                        l5Rows = new[] { -1 };
 
                     }
                     #endregion
-                    var rows = 1;
-                    foreach (var rw in getConfirmSummarizedBalanceSheet.F_UF_SABLST)
+                    var rowCount = 1;
+                    foreach (var rw in summarizedBalanceSheet.F_UF_SABLST)
                     {
                         var bsData = new BSData();
                         bsData.SabMeth = aryMSabMeth[i];
-                        bsData.RowNo = rows.ToString();
+                        bsData.RowNo = rowCount.ToString();
                         bsData.NMSab = rw.NM_SAB;
                         // Only colour code 2 maps to 1; every other code becomes 0.
                         bsData.CatDispColor = rw.CAT_DISPCOLOR == 2 ? 1 : 0;
@@ -800,39 +799,39 @@ namespace SELROTEC.ACSystem.Fxn.Client
                             bsData.AmntDifLastyEoy2 = rw.AMNT_DIF_LASTY_EOY >= 0 ? SetAbsoluteValue(rw.AMNT_DIF_LASTY_EOY).ToString() : string.Empty;
                         }
                         // 階層
-                        if (CheckArray(rows, hRows))
+                        if (CheckArray(rowCount, h0Rows))
                         {
                             bsData.Hierarchy = 0;
                         }
-                        else if (CheckArray(rows, vlRows))
+                        else if (CheckArray(rowCount, h1Rows))
                         {
                             bsData.Hierarchy = 1;
 
                         }
-                        else if (CheckArray(rows, hNotRows))
+                        else if (CheckArray(rowCount, h2Rows))
                         {
                             bsData.Hierarchy = 2;
                         }
                         // 下線色
-                        if (CheckArray(rows, lvlRows))
+                        if (CheckArray(rowCount, l0Rows))
                         {
                             bsData.BottomLineType = 0;
 
                         }
-                        else if (CheckArray(rows, blNotRows))
+                        else if (CheckArray(rowCount, l1Rows))
                         {
                             bsData.BottomLineType = 1;
                         }
                         // 下線
-                        if (CheckArray(rows, blRows))
+                        if (CheckArray(rowCount, l3Rows))
                         {
                             bsData.BottomLineHierarchy = "0";
                         }
-                        else if (CheckArray(rows, bloRows))
+                        else if (CheckArray(rowCount, l4Rows))
                         {
                             bsData.BottomLineHierarchy = "1";
                         }
-                        else if (CheckArray(rows, boRows))
+                        else if (CheckArray(rowCount, l5Rows))
                         {
                             bsData.BottomLineHierarchy = "2";
                         }
@@ -841,7 +840,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                             bsData.BottomLineHierarchy = string.Empty;
                         }
                         _bsDataList.Add(bsData);
-                        rows++;
+                        rowCount++;
                     }
                 }
             }
@@ -855,28 +854,28 @@ namespace SELROTEC.ACSystem.Fxn.Client
         private void GetConfirmBusinessAnalysisData()
         {
             // 中核指標SBS
-            using (var extension = new ConfirmSummarizedBalanceSheetWebServiceExtension())
+            using (var sbs = new ConfirmSummarizedBalanceSheetWebServiceExtension())
             {
-                var getBusinessAnalysis = extension.GetConfirmSummarizedBalanceSheetBizAnalysisForOms(_ymProc);
+                var bizAnalysisDataSet = sbs.GetConfirmSummarizedBalanceSheetBizAnalysisForOms(_ymProc);
 
                 // This requires at least one F_M_BAST row. The name and year go into the header
                 // line, so this must run before ExportOmsFile.
-                _headData.BastName = getBusinessAnalysis.F_M_BAST[0].NM_BAST;
-                _headData.BastDispYear = getBusinessAnalysis.F_M_BAST[0].BASTDISPYEAR;
+                _headData.BastName = bizAnalysisDataSet.F_M_BAST[0].NM_BAST;
+                _headData.BastDispYear = bizAnalysisDataSet.F_M_BAST[0].BASTDISPYEAR;
                 // ＢＡＳＴ方式
                 var cntRows = 1;
                 // Each BAST column is filled only when its type number appears in
                 // F_M_CANDISPBASTTYPE. Otherwise the matching field is never assigned.
-                var isDispBast1 = getBusinessAnalysis.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 1").Count() > 0;
-                var isDispBast2 = getBusinessAnalysis.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 2").Count() > 0;
-                var isDispBast3 = getBusinessAnalysis.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 3").Count() > 0;
+                var isDispBast1 = bizAnalysisDataSet.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 1").Count() > 0;
+                var isDispBast2 = bizAnalysisDataSet.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 2").Count() > 0;
+                var isDispBast3 = bizAnalysisDataSet.F_M_CANDISPBASTTYPE.Select("SEQ_BASTTYPE = 3").Count() > 0;
                 // These lists cover indicator rows 1 to 12. Rows 1, 2, 3, 7 and 12 get line type 1
                 // and underline "0". The other rows up to 12 get line type 0 and an empty
                 // underline. A thirteenth row would get no line type.
-                var rowAttribute = new[] { 4, 5, 6, 8, 9, 10, 11 };
-                var rowsGroupAttribute = new[] { 1, 2, 3, 7, 12 };
-                var columnAttribute = new[] { 1, 2, 3, 7, 12 };
-                foreach (var rw in getBusinessAnalysis.F_M_BIZANALYSIS_DISPLAY)
+                var l0Rows = new[] { 4, 5, 6, 8, 9, 10, 11 };
+                var l1Rows = new[] { 1, 2, 3, 7, 12 };
+                var l3Rows = new[] { 1, 2, 3, 7, 12 };
+                foreach (var rw in bizAnalysisDataSet.F_M_BIZANALYSIS_DISPLAY)
                 {
                     var businessAnalysisData = new BusinessAnalysisData();
                     // OrdDisp is the position in the result, starting at 1. The same counter is
@@ -887,17 +886,17 @@ namespace SELROTEC.ACSystem.Fxn.Client
                     // Every indicator row is at hierarchy 0.
                     businessAnalysisData.Hierarchy = 0;
                     // 下線色
-                    if (CheckArray(cntRows, rowAttribute))
+                    if (CheckArray(cntRows, l0Rows))
                     {
                         businessAnalysisData.BottomLineType = 0;
 
                     }
-                    else if (CheckArray(cntRows, rowsGroupAttribute))
+                    else if (CheckArray(cntRows, l1Rows))
                     {
                         businessAnalysisData.BottomLineType = 1;
                     }
                     // 下線
-                    if (CheckArray(cntRows, columnAttribute))
+                    if (CheckArray(cntRows, l3Rows))
                     {
                         businessAnalysisData.BottomLineHierarchy = "0";
                     }
@@ -1026,8 +1025,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 // The result never carries a minus sign, because a negative ratio is rounded and
                 // then negated. The sign is shown only by which of the increase or decrease
                 // columns the caller puts the text in.
-                decimal minusFlag = SSMath.Round(ratio, -2) * -1;
-                return minusFlag.ToString("#,##0.0");
+                return (SSMath.Round(ratio, -2) * -1).ToString("#,##0.0");
             }
 
             return SSMath.Round(ratio, -2).ToString("#,##0.0");
@@ -1066,7 +1064,7 @@ namespace SELROTEC.ACSystem.Fxn.Client
                 if (disposing)
                 {
                     // This disposes the month table obtained from GetMaster in the constructor.
-                    _dataTable.Dispose();
+                    _monthTable.Dispose();
                 }
             }
             _disposed = true;

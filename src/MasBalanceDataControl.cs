@@ -197,13 +197,13 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         private void DeleteFile(string filePath)
         {
             // 読み取り専用属性を解除して削除する
-            FileInfo tempInfo = new FileInfo(filePath);
-            if (tempInfo.Exists)
+            FileInfo fileInfo = new FileInfo(filePath);
+            if (fileInfo.Exists)
             {
                 // The read-only attribute is cleared first, because Delete would otherwise fail on
                 // a read-only file.
-                tempInfo.Attributes = ~FileAttributes.ReadOnly & tempInfo.Attributes;
-                tempInfo.Delete();
+                fileInfo.Attributes = ~FileAttributes.ReadOnly & fileInfo.Attributes;
+                fileInfo.Delete();
             }
         }
 
@@ -228,7 +228,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
 
             // レコードの作成
             kmSetDtaData.Add(this.SetDtaHead());
-            kmSetDtaData.Add(this.SetDtaDtaEmployeeCpny());
+            kmSetDtaData.Add(this.SetDtaEmployeeCpny());
             kmSetDtaData.Add(this.SetDtaMonthProc());
 
             // Department records are grouped by type: every 31 record first, then every 32, then
@@ -237,7 +237,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             {
                 // 部門差分設定の場合は部門管理をする実装を入れる。
 
-                string nmAnalysis = this._dataSet.F_M_ANALYSIS.Count == 0 ? string.Empty : this._dataSet.F_M_ANALYSIS[0].NM_ANALYSIS.ToString();
+                string nmAnalysis = this._dataSet.F_M_ANALYSIS.Count == 0 ? string.Empty : this._dataSet.F_M_ANALYSIS[0].NM_ANALYSIS;
 
                 foreach (MasBalanceDataControlDataSet.F_M_DEPRow row in this._dataSet.F_M_DEP)
                 {
@@ -260,7 +260,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             }
 
             // 計算用拡張科目と諸比較用損益抽出勘定を合算したリストを作る
-            List<string> cdAcctList = makeCdSummaryAcctList(false, string.Empty);
+            List<string> cdAcctList = MakeCdSummaryAcctList(false, string.Empty);
 
             // 他データ加工、出力、書込み
             foreach (string cdSummaryAcct in cdAcctList)
@@ -278,7 +278,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
 
                 foreach (MasBalanceDataControlDataSet.F_M_DEPRow row in this._dataSet.F_M_DEP)
                 {
-                    cdAcctListDividedByDep = this.makeCdSummaryAcctList(true, row.CD_DEP);
+                    cdAcctListDividedByDep = this.MakeCdSummaryAcctList(true, row.CD_DEP);
 
                     foreach (string cdSummaryAcctDep in cdAcctListDividedByDep)
                     {
@@ -310,11 +310,11 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     // F_M_MI_DESIGN row.
                     if (row.CD_MI != "69")
                     {
-                        List<string> li = new List<string>();
-                        li.Add(PadRightShiftJisDisplay("52", 2));
-                        li.Add(PadRightShiftJisDisplay(row.CD_MASMI, 2));
-                        li.Add(PadRightShiftJisDisplay(row.NM_MI, 24));
-                        kmSetDtaData.Add(li);
+                        List<string> datLine = new List<string>();
+                        datLine.Add(PadRightShiftJisDisplay("52", 2));
+                        datLine.Add(PadRightShiftJisDisplay(row.CD_MASMI, 2));
+                        datLine.Add(PadRightShiftJisDisplay(row.NM_MI, 24));
+                        kmSetDtaData.Add(datLine);
                     }
                 }
 
@@ -346,11 +346,11 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             // 改修後新規項目：利益行分類行名
             foreach (MasBalanceDataControlDataSet.F_M_MI_DESIGNRow row in this._dataSet.F_M_MI_DESIGN)
             {
-                List<string> li = new List<string>();
-                li.Add(PadRightShiftJisDisplay("72", 2));
-                li.Add(PadRightShiftJisDisplay(row.CD_MASMI, 2));
-                li.Add(PadRightShiftJisDisplay(row.NM_MI, 24));
-                kmSetDtaData.Add(li);
+                List<string> datLine = new List<string>();
+                datLine.Add(PadRightShiftJisDisplay("72", 2));
+                datLine.Add(PadRightShiftJisDisplay(row.CD_MASMI, 2));
+                datLine.Add(PadRightShiftJisDisplay(row.NM_MI, 24));
+                kmSetDtaData.Add(datLine);
             }
 
             // 社内用-MASBalance連携対応(ファイル改版)
@@ -388,8 +388,8 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     PadRightShiftJisDisplay("11", 2),
                     PadRightShiftJisDisplay(string.Format("{0:00000}", this._dataSet.F_M_AO[0].CD_AO), 5),
                     PadRightShiftJisDisplay(string.Format("{0:000}", this._dataSet.F_M_CPNY[0].CD_CPNY), 3),
-                    PadRightShiftJisDisplay(this.FormatYearMonthDatSplitSlash((int)this._dataSet.F_UF_MONTH_YM[0].YMD_BOY), 10),
-                    PadRightShiftJisDisplay(this.FormatYearMonthDatSplitSlash((int)this._dataSet.F_UF_MONTH_YM[0].YMD_EMONTH), 10),
+                    PadRightShiftJisDisplay(this.FormatYearMonthDaySplitSlash((int)this._dataSet.F_UF_MONTH_YM[0].YMD_BOY), 10),
+                    PadRightShiftJisDisplay(this.FormatYearMonthDaySplitSlash((int)this._dataSet.F_UF_MONTH_YM[0].YMD_EMONTH), 10),
                     PadRightShiftJisDisplay(string.Format("{0:00}", this._dataSet.F_UF_MONTH_YM[0].CNT_MONTH), 2),
                     PadRightShiftJisDisplay(systemName, 8),
                     PadRightShiftJisDisplay(string.Format("{0}.{1}", verMajor, verMinor), 8),
@@ -452,7 +452,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// レコードデータの作成（識別子 12）
         /// </summary>
         /// <returns>リストオブジェクト</returns>
-        private List<string> SetDtaDtaEmployeeCpny()
+        private List<string> SetDtaEmployeeCpny()
         {
             List<string> datLine = new List<string>
                 {
@@ -486,7 +486,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                 // YM_PROC multiplied by 100 plus 1 turns a year-month into the first day of that
                 // month, which is then written as yyyy/MM/dd. A day is followed by two 2-digit
                 // fields and repeats for each month.
-                datLine.Add(PadRightShiftJisDisplay(this.FormatYearMonthDatSplitSlash((int)row.YM_PROC * 100 + 1), 10));
+                datLine.Add(PadRightShiftJisDisplay(this.FormatYearMonthDaySplitSlash((int)row.YM_PROC * 100 + 1), 10));
                 datLine.Add(string.Format("{0:00}", row.DAY_EMONTH));
                 datLine.Add(string.Format("{0:00}", row.CNT_MONTH));
             }
@@ -513,7 +513,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             }
             else
             {
-                bvEmployeeDep = this.SetKmSetDta3XEmployeeDep(this._dataSet, row.CD_DEP, this._ymProc) / 10;
+                bvEmployeeDep = this.GetKmSetDta3XEmployeeDep(this._dataSet, row.CD_DEP, this._ymProc) / 10;
             }
 
             // 部門単位
@@ -524,15 +524,15 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             }
             else
             {
-                bvUnitDep = this.SetKmSetDta3XUnitDep(this._dataSet, row.CD_DEP, this._ymProc) / 10;
+                bvUnitDep = this.GetKmSetDta3XUnitDep(this._dataSet, row.CD_DEP, this._ymProc) / 10;
             }
 
             // マージ部門コード
-            string cdDep = string.IsNullOrEmpty(row.CD_DEPCHMN) ?
+            string cdDepChmn = string.IsNullOrEmpty(row.CD_DEPCHMN) ?
                 string.Empty :
                 SSStringUtils.SubString(row.CD_DEPCHMN, row.CD_DEPCHMN.Length - 4, 4);
             // マージ部門名
-            string nmDep = string.IsNullOrEmpty(row.NM_DEPCHMN) ?
+            string nmDepChmn = string.IsNullOrEmpty(row.NM_DEPCHMN) ?
                 string.Empty :
                 SSStringUtils.SubString(row.NM_DEPCHMN, 0, 16);
 
@@ -540,8 +540,8 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             datLine.Add(PadRightShiftJisDisplay(row.CD_DEP, 3));
             datLine.Add(PadRightShiftJisDisplay(row.CD_DEPGR, 1));
             datLine.Add(this.AddZenkakuSpaceRight(row.NM_DEP, 24));
-            datLine.Add(PadRightShiftJisDisplay(cdDep, 4));
-            datLine.Add(PadRightShiftJisDisplay(nmDep, 16));
+            datLine.Add(PadRightShiftJisDisplay(cdDepChmn, 4));
+            datLine.Add(PadRightShiftJisDisplay(nmDepChmn, 16));
             datLine.Add(PadLeftShiftJisDisplay(bvEmployeeDep.ToString(FORMATCONTRAST), 7));
             // The amount is written divided by 1000 in a 9-byte right-aligned field.
             datLine.Add(PadLeftShiftJisDisplay((row.AMNT_NOWFIX / 1000).ToString(), 9));
@@ -571,7 +571,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     // current-month, previous-month and zero fallback. Every other month writes
                     // its stored value divided by 10 in "0.0" form. One 14-byte column is written
                     // per matching row, in YM_PROC order.
-                    datLine.Add(PadLeftShiftJisDisplay((int)row.YM_PROC == this._ymProc ? (this.SetKmSetDta3XEmployeeDep(this._dataSet, cdDep, this._ymProc) / 10).ToString(FORMATCONTRAST) : (row.BV_ANALYSIS_EMP / 10).ToString(FORMATCONTRAST), 14));
+                    datLine.Add(PadLeftShiftJisDisplay((int)row.YM_PROC == this._ymProc ? (this.GetKmSetDta3XEmployeeDep(this._dataSet, cdDep, this._ymProc) / 10).ToString(FORMATCONTRAST) : (row.BV_ANALYSIS_EMP / 10).ToString(FORMATCONTRAST), 14));
                 }
             }
 
@@ -588,7 +588,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// YM_PROCが指定した日付のBV_ANALYSIS_EMP
         /// 存在しない場合は0
         /// </returns>
-        private decimal SetKmSetDta3XEmployeeDep(MasBalanceDataControlDataSet ds, string cdDep, int ymProc)
+        private decimal GetKmSetDta3XEmployeeDep(MasBalanceDataControlDataSet ds, string cdDep, int ymProc)
         {
             // For the current month the fallback chain is used. For any other month only an exact
             // YM_PROC and CD_DEP match is used, otherwise 0.
@@ -614,9 +614,8 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// <returns></returns>
         private bool IsExistDepHeadHstr(MasBalanceDataControlDataSet.H_M_DEPHEADHSTRDataTable table, string cdDep)
         {
-            MasBalanceDataControlDataSet.H_M_DEPHEADHSTRRow row = table.FindByCD_DEP(cdDep);
 
-            return row != null;
+            return table.FindByCD_DEP(cdDep) != null;
         }
 
         /// <summary>
@@ -678,7 +677,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                 {
                     // Same rule as record 32: the processed month goes through the fallback chain,
                     // and other months use the stored value divided by 10.
-                    datLine.Add(PadLeftShiftJisDisplay((int)row.YM_PROC == this._ymProc ? (this.SetKmSetDta3XUnitDep(this._dataSet, cdDep, this._ymProc) / 10).ToString(FORMATCONTRAST) : (row.BV_ANALYSIS_UNIT / 10).ToString(FORMATCONTRAST), 14));
+                    datLine.Add(PadLeftShiftJisDisplay((int)row.YM_PROC == this._ymProc ? (this.GetKmSetDta3XUnitDep(this._dataSet, cdDep, this._ymProc) / 10).ToString(FORMATCONTRAST) : (row.BV_ANALYSIS_UNIT / 10).ToString(FORMATCONTRAST), 14));
                 }
             }
 
@@ -695,7 +694,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// YM_PROCが指定した日付のBV_ANALYSIS_UNIT
         /// 存在しない場合は0
         /// </returns>
-        private decimal SetKmSetDta3XUnitDep(MasBalanceDataControlDataSet ds, string cdDep, int ymProc)
+        private decimal GetKmSetDta3XUnitDep(MasBalanceDataControlDataSet ds, string cdDep, int ymProc)
         {
             if (this.IsProcYmCurrent(ds, ymProc))
             {
@@ -766,7 +765,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
 
 
             // 期首在庫・期末在庫の勘定科目の場合は残高を出力する
-            bool determineSumBal = this._inventoryAcctList.Exists(inventoryAcct => inventoryAcct == cdAcct);
+            bool isInventoryAcct = this._inventoryAcctList.Exists(inventoryAcct => inventoryAcct == cdAcct);
             for (int i = 0; i < this._dataSet.F_M_MONTH.Count; i++)
             {
                 // Company-level rows are looked up with an empty CD_DEP and IS_DEP = 0. Department
@@ -790,7 +789,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     else
                     {
                         // 期首在庫・期末在庫の場合は残高を出力する
-                        datLine.Add(PadLeftShiftJisDisplay(determineSumBal || 1 == row.IS_SUMBAL ? row.AMNT_CUR.ToString() : row.AMNT_CUR_OCR.ToString(), 14));
+                        datLine.Add(PadLeftShiftJisDisplay(isInventoryAcct || 1 == row.IS_SUMBAL ? row.AMNT_CUR.ToString() : row.AMNT_CUR_OCR.ToString(), 14));
                     }
                 }
             }
@@ -809,38 +808,36 @@ namespace SELROTEC.ACSystem.Fxn.Client {
 
             string cdAnalysis1 = "00";
             string cdAnalysis2 = "00";
-            string fixedCoatRatio = "000";
+            string fixedCostRatio = "000";
 
-            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCoat1 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 1);
-            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCoat0 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 0);
+            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCost1 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 1);
+            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCost0 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 0);
 
             // If only one relation row exists, both analysis codes and the ratio come from it. If
             // both exist, the IS_FIXEDCOST 1 row gives the first code and the ratio, and the 0 row
             // gives the second code. If neither exists, the codes stay "00" and the ratio "000".
-            if (rowIsFixedCoat1 != null && rowIsFixedCoat0 == null)
+            if (rowIsFixedCost1 != null && rowIsFixedCost0 == null)
             {
-                cdAnalysis1 = rowIsFixedCoat1.CD_MASMI;
+                cdAnalysis1 = rowIsFixedCost1.CD_MASMI;
                 cdAnalysis2 = cdAnalysis1;
-                decimal tempRatio = rowIsFixedCoat1.ACCTRATE_FIXCOST;
-                fixedCoatRatio = tempRatio.ToString("000");
+                fixedCostRatio = rowIsFixedCost1.ACCTRATE_FIXCOST.ToString("000");
             }
-            else if (rowIsFixedCoat1 == null && rowIsFixedCoat0 != null)
+            else if (rowIsFixedCost1 == null && rowIsFixedCost0 != null)
             {
-                cdAnalysis2 = rowIsFixedCoat0.CD_MASMI;
+                cdAnalysis2 = rowIsFixedCost0.CD_MASMI;
                 cdAnalysis1 = cdAnalysis2;
-                decimal tempRatio = rowIsFixedCoat0.ACCTRATE_FIXCOST;
-                fixedCoatRatio = tempRatio.ToString("000");
+                fixedCostRatio = rowIsFixedCost0.ACCTRATE_FIXCOST.ToString("000");
             }
-            else if (rowIsFixedCoat1 != null && rowIsFixedCoat0 != null)
+            else if (rowIsFixedCost1 != null && rowIsFixedCost0 != null)
             {
-                cdAnalysis1 = rowIsFixedCoat1.CD_MASMI;
-                cdAnalysis2 = rowIsFixedCoat0.CD_MASMI;
-                fixedCoatRatio = rowIsFixedCoat1.ACCTRATE_FIXCOST.ToString("000");
+                cdAnalysis1 = rowIsFixedCost1.CD_MASMI;
+                cdAnalysis2 = rowIsFixedCost0.CD_MASMI;
+                fixedCostRatio = rowIsFixedCost1.ACCTRATE_FIXCOST.ToString("000");
             }
 
             datLine.Add(PadRightShiftJisDisplay("51", 2));
             datLine.Add(PadRightShiftJisDisplay(cdAcct, 4));
-            datLine.Add(fixedCoatRatio);
+            datLine.Add(fixedCostRatio);
             datLine.Add(PadRightShiftJisDisplay(cdAnalysis1, 2));
             datLine.Add(PadRightShiftJisDisplay(cdAnalysis2, 2));
             datLine.Add(PadRightShiftJisDisplay("00", 2));
@@ -852,54 +849,54 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// <summary>
         /// 利益データの作成（識別子 61）
         /// </summary>
-        /// <param name="chaRow">
+        /// <param name="miRow">
         /// 抽出行データ
         /// </param>
         /// <returns>リストオブジェクト</returns>
-        private List<string> SetDtaSummaryMarginalIncome(MasBalanceDataControlDataSet.F_S_MIRow chaRow)
+        private List<string> SetDtaSummaryMarginalIncome(MasBalanceDataControlDataSet.F_S_MIRow miRow)
         {
             List<string> datLine = new List<string>
             {
                 PadRightShiftJisDisplay("61", 2),
-                PadRightShiftJisDisplay(chaRow.IS_DEP == 1 ? chaRow.CD_DEP : CPNY, 3),
-                PadRightShiftJisDisplay(this._dataSet.F_M_MI_RESULT.FindByCD_MI(chaRow.CD_MI).CD_MASMI.ToString(), 2),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF1.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF2.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF3.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF4.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF5.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF6.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF7.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF8.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF9.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF10.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF11.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF12.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF13.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF14.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF15.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF16.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF17.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF18.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF19.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF20.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF21.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF22.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF23.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF24.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF25.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF26.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF27.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF28.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF29.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF30.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF31.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF32.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF33.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF34.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF35.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF36.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF37.ToString(), 14)
+                PadRightShiftJisDisplay(miRow.IS_DEP == 1 ? miRow.CD_DEP : CPNY, 3),
+                PadRightShiftJisDisplay(this._dataSet.F_M_MI_RESULT.FindByCD_MI(miRow.CD_MI).CD_MASMI, 2),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF1.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF2.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF3.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF4.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF5.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF6.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF7.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF8.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF9.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF10.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF11.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF12.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF13.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF14.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF15.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF16.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF17.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF18.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF19.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF20.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF21.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF22.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF23.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF24.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF25.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF26.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF27.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF28.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF29.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF30.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF31.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF32.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF33.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF34.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF35.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF36.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF37.ToString(), 14)
             };
             return datLine;
         }
@@ -917,30 +914,28 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             string cdMasMiPC = "00";
             string acctRateFixCost = "000";
 
-            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCoat1 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 1);
-            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCoat0 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 0);
+            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCost1 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 1);
+            MasBalanceDataControlDataSet.F_R_ACCT2MIRow rowIsFixedCost0 = this._dataSet.F_R_ACCT2MI.FindByCD_ACCT_FROMIS_FIXEDCOST(cdAcct, 0);
 
             // Same selection rule as record 51. This method must stay in step with SetDtaAcct
             // because both layouts describe the same accounts.
-            if (rowIsFixedCoat1 != null && rowIsFixedCoat0 == null)
+            if (rowIsFixedCost1 != null && rowIsFixedCost0 == null)
             {
-                cdMasMiC = rowIsFixedCoat1.CD_MASMI;
+                cdMasMiC = rowIsFixedCost1.CD_MASMI;
                 cdMasMiPC = cdMasMiC;
-                decimal tempRatio = rowIsFixedCoat1.ACCTRATE_FIXCOST;
-                acctRateFixCost = tempRatio.ToString("000");
+                acctRateFixCost = rowIsFixedCost1.ACCTRATE_FIXCOST.ToString("000");
             }
-            else if (rowIsFixedCoat1 == null && rowIsFixedCoat0 != null)
+            else if (rowIsFixedCost1 == null && rowIsFixedCost0 != null)
             {
-                cdMasMiPC = rowIsFixedCoat0.CD_MASMI;
+                cdMasMiPC = rowIsFixedCost0.CD_MASMI;
                 cdMasMiC = cdMasMiPC;
-                decimal tempRatio = rowIsFixedCoat0.ACCTRATE_FIXCOST;
-                acctRateFixCost = tempRatio.ToString("000");
+                acctRateFixCost = rowIsFixedCost0.ACCTRATE_FIXCOST.ToString("000");
             }
-            else if (rowIsFixedCoat1 != null && rowIsFixedCoat0 != null)
+            else if (rowIsFixedCost1 != null && rowIsFixedCost0 != null)
             {
-                cdMasMiC = rowIsFixedCoat1.CD_MASMI;
-                cdMasMiPC = rowIsFixedCoat0.CD_MASMI;
-                acctRateFixCost = rowIsFixedCoat1.ACCTRATE_FIXCOST.ToString("000");
+                cdMasMiC = rowIsFixedCost1.CD_MASMI;
+                cdMasMiPC = rowIsFixedCost0.CD_MASMI;
+                acctRateFixCost = rowIsFixedCost1.ACCTRATE_FIXCOST.ToString("000");
             }
 
             datLine.Add(PadRightShiftJisDisplay("71", 2));
@@ -957,54 +952,54 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// <summary>
         /// 利益データの作成（識別子 81）
         /// </summary>
-        /// <param name="chaRow">
+        /// <param name="miRow">
         /// 抽出行データ
         /// </param>
         /// <returns>リストオブジェクト</returns>
-        private List<string> SetDtaSummaryMarginalIncome201304(MasBalanceDataControlDataSet.F_S_MIRow chaRow)
+        private List<string> SetDtaSummaryMarginalIncome201304(MasBalanceDataControlDataSet.F_S_MIRow miRow)
         {
             List<string> datLine = new List<string>
             {
                 PadRightShiftJisDisplay("81", 2),
-                PadRightShiftJisDisplay(chaRow.IS_DEP == 1 ? chaRow.CD_DEP : CPNY, 3),
-                PadRightShiftJisDisplay(this._dataSet.F_M_MI_RESULT.FindByCD_MI(chaRow.CD_MI).CD_MASMI.ToString(), 2),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF1.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF2.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF3.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF4.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF5.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF6.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF7.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF8.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF9.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF10.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF11.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF12.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF13.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF14.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF15.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF16.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF17.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF18.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF19.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF20.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF21.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF22.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF23.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF24.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF25.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF26.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF27.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF28.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF29.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF30.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF31.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF32.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF33.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF34.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF35.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF36.ToString(), 14),
-                PadLeftShiftJisDisplay(chaRow.AMNT_DIF37.ToString(), 14)
+                PadRightShiftJisDisplay(miRow.IS_DEP == 1 ? miRow.CD_DEP : CPNY, 3),
+                PadRightShiftJisDisplay(this._dataSet.F_M_MI_RESULT.FindByCD_MI(miRow.CD_MI).CD_MASMI, 2),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF1.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF2.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF3.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF4.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF5.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF6.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF7.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF8.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF9.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF10.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF11.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF12.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF13.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF14.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF15.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF16.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF17.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF18.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF19.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF20.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF21.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF22.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF23.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF24.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF25.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF26.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF27.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF28.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF29.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF30.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF31.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF32.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF33.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF34.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF35.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF36.ToString(), 14),
+                PadLeftShiftJisDisplay(miRow.AMNT_DIF37.ToString(), 14)
             };
             return datLine;
         }
@@ -1045,8 +1040,8 @@ namespace SELROTEC.ACSystem.Fxn.Client {
               {
                   // Both the inventory account and its opposite account are added. Duplicates do
                   // no harm, because the list is only checked with Exists.
-                  acctList.Add(row.CD_INVENTORYACCT.ToString());
-                  acctList.Add(row.CD_OPPINVENTORYACCT.ToString());
+                  acctList.Add(row.CD_INVENTORYACCT);
+                  acctList.Add(row.CD_OPPINVENTORYACCT);
               }
 
               return acctList;
@@ -1058,7 +1053,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// <param name="isDep">部門別抽出かどうか</param>
         /// <param name="cdDep">部門別抽出の場合の部門コード</param>
         /// <returns>出力用抽出勘定科目リスト</returns>
-        private List<string> makeCdSummaryAcctList(bool isDep, string cdDep)
+        private List<string> MakeCdSummaryAcctList(bool isDep, string cdDep)
         {
             MasBalanceDataControlDataSet.F_UF_ABMONTHLYLST_ALLMETHRow[] rows;
 
@@ -1077,7 +1072,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                 .Select("IS_DEP = 0", "CD_ACCT");
             }
 
-            return this.makeCdSummaryAcctList(rows);
+            return this.MakeCdSummaryAcctList(rows);
         }
 
         /// <summary>
@@ -1085,7 +1080,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// </summary>
         /// <param name="rows">勘定ごとの行データ</param>
         /// <returns>出力用抽出勘定科目リスト</returns>
-        private List<string> makeCdSummaryAcctList(MasBalanceDataControlDataSet.F_UF_ABMONTHLYLST_ALLMETHRow[] rows)
+        private List<string> MakeCdSummaryAcctList(MasBalanceDataControlDataSet.F_UF_ABMONTHLYLST_ALLMETHRow[] rows)
         {
             // 取得する勘定科目コードリスト
             var acctList = new List<string>();
@@ -1139,7 +1134,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
             // produce output.
             EncoderReplacementFallback enc = new EncoderReplacementFallback("〓");
             DecoderReplacementFallback dec = new DecoderReplacementFallback();
-            Encoding e = Encoding.GetEncoding(932, enc, dec);
+            Encoding shiftJis = Encoding.GetEncoding(932, enc, dec);
 
             int byteLength = 0;
 
@@ -1161,7 +1156,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     }
                     else
                     {
-                        byteLength += e.GetByteCount(ch);
+                        byteLength += shiftJis.GetByteCount(ch);
                     }
                 }
             }
@@ -1193,7 +1188,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         {
             EncoderReplacementFallback enc = new EncoderReplacementFallback("〓");
             DecoderReplacementFallback dec = new DecoderReplacementFallback();
-            Encoding e = Encoding.GetEncoding(932, enc, dec);
+            Encoding shiftJis = Encoding.GetEncoding(932, enc, dec);
             int byteLength = 0;
 
             TextElementEnumerator charEnum = StringInfo.GetTextElementEnumerator(source);
@@ -1210,7 +1205,7 @@ namespace SELROTEC.ACSystem.Fxn.Client {
                     }
                     else
                     {
-                        byteLength += e.GetByteCount(ch);
+                        byteLength += shiftJis.GetByteCount(ch);
                     }
                 }
             }
@@ -1258,18 +1253,18 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         }
 
         /// <summary>
-        /// source末尾にスペースをAddLength文字分AddStrigのスペースを追加します
+        /// source末尾にスペースをaddLength文字分addCharのスペースを追加します
         /// </summary>
         /// <param name="source"></param>
-        /// <param name="AddString"></param>
-        /// <param name="AddLength"></param>
+        /// <param name="addChar"></param>
+        /// <param name="addLength"></param>
         /// <returns></returns>
-        private string AppendSpace(string source, char AddString, int AddLength)
+        private string AppendSpace(string source, char addChar, int addLength)
         {
             StringBuilder dest = new StringBuilder(source);
-            for (int i = 0; i < AddLength; i++)
+            for (int i = 0; i < addLength; i++)
             {
-                dest.Append(AddString);
+                dest.Append(addChar);
             }
 
             return dest.ToString();
@@ -1284,11 +1279,11 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         {
             StringBuilder datOutputValue = new StringBuilder();
 
-            foreach (List<string> strArray in datLineList)
+            foreach (List<string> datLine in datLineList)
             {
-                foreach (string pace in strArray)
+                foreach (string field in datLine)
                 {
-                    datOutputValue.Append(pace);
+                    datOutputValue.Append(field);
                 }
                 // Each inner list becomes one line. The fields are joined with no separator, so
                 // their padded widths decide the layout.
@@ -1305,12 +1300,12 @@ namespace SELROTEC.ACSystem.Fxn.Client {
         /// </summary>
         /// <param name="yearMonthDay">年月日</param>
         /// <returns>スラッシュで区切られた日付</returns>
-        private string FormatYearMonthDatSplitSlash(int yearMonthDay)
+        private string FormatYearMonthDaySplitSlash(int yearMonthDay)
         {
-            SSDate dat = new SSDate(yearMonthDay);
+            SSDate date = new SSDate(yearMonthDay);
             // The year is padded to 4 digits, and the month and day to 2, for a fixed 10-character
             // date.
-            return string.Format("{0:0000}", dat.Year) + "/" + string.Format("{0:00}", dat.Month) + "/" + string.Format("{0:00}", dat.Day);
+            return string.Format("{0:0000}", date.Year) + "/" + string.Format("{0:00}", date.Month) + "/" + string.Format("{0:00}", date.Day);
         }
 
         /// <summary>

@@ -40,11 +40,11 @@ namespace SELROTEC.ACSystem.Fxn.Client
         public decimal IsDispSubtr { get; set; }
         public decimal IsTurn { get; set; }
         public string IsDispRateConst { get; set; }
-        public string IsDispRateLastry { get; set; }
-        public string IsDisRrateBdgt { get; set; }
+        public string IsDispRateLasty { get; set; }
+        public string IsDispRateBdgt { get; set; }
         public string IsDispRateConstMarginalProfit { get; set; }
-        public string IsDispRateLastryMarginalProfit { get; set; }
-        public string IsDisRrateBdgtMarginalProfit { get; set; }
+        public string IsDispRateLastyMarginalProfit { get; set; }
+        public string IsDispRateBdgtMarginalProfit { get; set; }
         public int Hierarchy { get; set; }
         public int BottomLineType { get; set; }
         public string BottomLineHierarchy { get; set; }
